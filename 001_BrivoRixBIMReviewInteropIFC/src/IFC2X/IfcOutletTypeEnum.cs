@@ -1,0 +1,10 @@
+namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
+{
+    /// <summary>
+    /// Default value is POWEROUTLET, the only specific member.
+    /// </summary>
+    public enum IfcOutletTypeEnum
+    {
+        POWEROUTLET, USERDEFINED, NOTDEFINED
+    }
+}

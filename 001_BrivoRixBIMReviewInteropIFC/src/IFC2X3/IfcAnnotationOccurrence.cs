@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
+{
+
+    /// <summary>
+    /// Adds no attributes of its own; the three styled item fields are handled by the base.
+    /// </summary>
+    public class IfcAnnotationOccurrence : IfcStyledItem
+    {
+        internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
+        {
+            if (CheckNumberParameters(document, "IfcAnnotationOccurrence", 3, args))
+                base.InitFromDocumentText(document, args[0], args[1], args[2]);
+        }
+        internal override List<string> ParametersToStrings()
+        {
+            return base.ParametersToStrings();
+        }
+    }
+
+}

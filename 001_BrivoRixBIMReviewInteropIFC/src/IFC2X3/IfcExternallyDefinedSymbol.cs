@@ -1,0 +1,30 @@
+namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
+{
+	/// <summary>
+	/// Subtype of IfcExternalReference, IfcDefinedSymbolSelect.
+	/// An IfcExternallyDefinedSymbol associates a reference to an external source of information (i.e. URL) with a symbol.
+	/// </summary>
+	public class IfcExternallyDefinedSymbol : IfcExternalReference, IfcDefinedSymbolSelect
+	{
+		// INHERITED from IfcExternalReference: Location : OPTIONAL IfcLabel; 
+		// INHERITED from IfcExternalReference: ItemReference : OPTIONAL IfcIdentifier; 
+		// INHERITED from IfcExternalReference: Name : OPTIONAL IfcLabel; 
+
+		internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
+		{
+			// No own attributes; the three parameters go to IfcExternalReference for Location,
+			// ItemReference and Name.
+			if(CheckNumberParameters(document, "IfcExternallyDefinedSymbol", 3, args))
+			{
+				base.InitFromDocumentText(document, args[0], args[1], args[2]);
+			}
+		}
+
+		internal override System.Collections.Generic.List<string> ParametersToStrings()
+		{
+			// The output list is the base list unchanged.
+			System.Collections.Generic.List<string> parameters = base.ParametersToStrings();
+			return parameters;
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
+using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
+namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
+{
+	public class IfcApprovalRelationship 
+		: @IfcResourceLevelRelationship
+	{
+		public @IfcApproval RelatingApproval { get; set; } 
+		public @IfcApproval[] RelatedApprovals { get; set; } 
+
+		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		{			
+			// Two inherited attributes come first, followed by the single relating approval and
+			// then the list of related approvals.
+			if (this.CheckNumberParameters(document, "IfcApprovalRelationship", 4, args)) {
+				base.InitFromDocumentText (document, args[0], args[1]);
+				this.RelatingApproval = document.ParseEntity<@IfcApproval>(args[2]);
+				this.RelatedApprovals = document.ParseEntityList<@IfcApproval>(args[3]);
+			}
+		}
+	}
+} // BrivoRix.BIMReview.Interop.IFC.IFC2X4

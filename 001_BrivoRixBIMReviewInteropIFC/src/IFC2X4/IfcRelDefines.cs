@@ -1,0 +1,18 @@
+namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
+{
+	/// <summary>
+	/// Adds no attributes. It forwards the four base attributes, like IfcRelDecomposes.
+	/// </summary>
+	public class IfcRelDefines : IfcRelationship
+	{
+		
+		internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
+		{
+			// Exactly 4 attributes are expected.
+			if (CheckNumberParameters(document, "IfcRelDefines", 4, args))
+			{
+				base.InitFromDocumentText(document,  args[0], args[1], args[2], args[3]);
+			}
+		}
+	}
+}
