@@ -107,7 +107,7 @@ namespace TALLENEX.StruCam
 
             foreach (BevelPoint bp1 in points)
             {
-                if (bp1.HintEdgeType == BevelPoint.EdgeType.ArcEnd)
+                if (bp1.HintEdgeType == ProfilePoint.EdgeType.ArcEnd)
                     processProfileEdgeTypes = true;
             }
 
@@ -136,13 +136,13 @@ namespace TALLENEX.StruCam
                 {
                     // Points next to arc-hinted edges are always kept, even when very close
                     // together, so an arc does not lose its defining points.
-                    BevelPoint.EdgeType prev = points[i == 0 ? points.Count - 1 : i - 1].HintEdgeType;
-                    BevelPoint.EdgeType curr = points[i].HintEdgeType;
+                    ProfilePoint.EdgeType prev = points[i == 0 ? points.Count - 1 : i - 1].HintEdgeType;
+                    ProfilePoint.EdgeType curr = points[i].HintEdgeType;
                     toleranceExclusion =
-                        prev == BevelPoint.EdgeType.ArcMid ||
-                        prev == BevelPoint.EdgeType.ArcEnd ||
-                        curr == BevelPoint.EdgeType.ArcMid ||
-                        curr == BevelPoint.EdgeType.ArcEnd;
+                        prev == ProfilePoint.EdgeType.ArcMid ||
+                        prev == ProfilePoint.EdgeType.ArcEnd ||
+                        curr == ProfilePoint.EdgeType.ArcMid ||
+                        curr == ProfilePoint.EdgeType.ArcEnd;
                 }
 
                 // A point is dropped when the next point, wrapping to the first, is within TOLD2,
@@ -177,25 +177,25 @@ namespace TALLENEX.StruCam
                     int prvIx = i == 0 ? points.Count - 1 : i - 1;
                     int nxtIx = (i + 1) % points.Count;
 
-                    BevelPoint.EdgeType prev = points[prvIx].HintEdgeType;
-                    BevelPoint.EdgeType curr = points[i].HintEdgeType;
-                    BevelPoint.EdgeType next = points[nxtIx].HintEdgeType;
+                    ProfilePoint.EdgeType prev = points[prvIx].HintEdgeType;
+                    ProfilePoint.EdgeType curr = points[i].HintEdgeType;
+                    ProfilePoint.EdgeType next = points[nxtIx].HintEdgeType;
 
                     // An ArcEnd point after an ArcMid finishes an arc, so the point after it is
                     // marked as the arc end; an ArcEnd that does not follow an arc point starts a
                     // new one.
-                    if (curr == BevelPoint.EdgeType.ArcEnd)
+                    if (curr == ProfilePoint.EdgeType.ArcEnd)
                     {
-                        if (prev == BevelPoint.EdgeType.ArcMid)
+                        if (prev == ProfilePoint.EdgeType.ArcMid)
                         {
                             vertexType[i] = ArcVertexType.OnArc;
                             // This can set a later index before the loop reaches it, and the
                             // ArcMid branch below will then leave that mark unchanged.
                             vertexType[nxtIx] = ArcVertexType.EndOfArc;
                         }
-                        else if (prev == BevelPoint.EdgeType.ArcEnd)
+                        else if (prev == ProfilePoint.EdgeType.ArcEnd)
                         {
-                            if (next == BevelPoint.EdgeType.ArcMid)
+                            if (next == ProfilePoint.EdgeType.ArcMid)
                                 vertexType[i] = ArcVertexType.StartOfArc;
                             else
                             {
@@ -209,7 +209,7 @@ namespace TALLENEX.StruCam
                         }
                     }
                     else if (
-                        curr == BevelPoint.EdgeType.ArcMid &&
+                        curr == ProfilePoint.EdgeType.ArcMid &&
                         vertexType[i] == ArcVertexType.None)
                     {
                         vertexType[i] = ArcVertexType.OnArc;
@@ -288,8 +288,8 @@ namespace TALLENEX.StruCam
 
                     // A Line hint on either middle point rules out an arc through this group of
                     // four.
-                    if (points[midPtr].HintEdgeType == BevelPoint.EdgeType.Line ||
-                        points[nextPtr].HintEdgeType == BevelPoint.EdgeType.Line)
+                    if (points[midPtr].HintEdgeType == ProfilePoint.EdgeType.Line ||
+                        points[nextPtr].HintEdgeType == ProfilePoint.EdgeType.Line)
                     {
                         // do not attempt to identify arc from points because at least one point
                         // is identified as part of a straight line
