@@ -5,9 +5,7 @@ namespace TALLENEX.StruCam
     using System.Linq;
     using System.Text;
     using System.IO;
-    using TALLENEX.SectionDB;
     using Utility;
-    using TALLENEX.GeometryTools2D;
 
     /// <summary>
     /// Cam writer class
@@ -206,7 +204,7 @@ namespace TALLENEX.StruCam
                 // empty list writes just a count of 0.
                 camFile.WriteLine("* User Attributes");
                 int attributeCount = mPiece.UserAttributes.Count;
-                camFile.WriteLine(Utility.Format.IntToString(attributeCount, 0, ' '));
+                camFile.WriteLine(Format.IntToString(attributeCount, 0, ' '));
                 foreach (string attribute in mPiece.UserAttributes)
                 {
                     camFile.WriteLine(attribute);
@@ -246,8 +244,8 @@ namespace TALLENEX.StruCam
         /// <param name="versionNumber">The version number.</param>
         private void WriteHeader(StreamWriter outputFile, Piece currentPiece, int versionNumber)
         {
-            // Version 15 selects the fixed-width header and 30 the comma header; any other number
-            // writes no header at all but the rest of the file is still written.
+            // Versions below 30 (15, 20, 21) select the fixed-width header and 30 and up (30, 31) the
+            // comma header; the version is written as "x.y", so 21 gives "Version : 2.1".
             string header;
             // Uses the local clock, day first, with a two digit year.
             string dateAndTime = System.DateTime.Now.ToString("dd/MM/yy.HH:mm");
@@ -263,16 +261,17 @@ namespace TALLENEX.StruCam
             {
                 contract = currentPiece.Model;
             }
-            if (versionNumber == 15)
+            string version = Format.DblToString(versionNumber / 10.0, 0, ' ', 1);
+            if (versionNumber < 30)
             {
-                header = "* Contract : " + contract + "    Mark : " + currentPiece.Mark + "    Revision : " + currentPiece.Revision + "     Date : " + dateAndTime + "    Version : 1.5    Type : " + type;
+                header = "* Contract : " + contract + "    Mark : " + currentPiece.Mark + "    Revision : " + currentPiece.Revision + "     Date : " + dateAndTime + "    Version : " + version + "    Type : " + type;
                 outputFile.WriteLine(header);
                 WriteHeaderV11(outputFile, currentPiece, versionNumber);
             }
-            else if (versionNumber == 30)        // Full Format V3.0
+            else        // Full Format V3.0
             {
                 // The 3.0 header leaves the revision field empty even when the piece has one.
-                header = "* Contract : " + contract + "    Mark : " + currentPiece.Mark + "    Revision :      Date : " + dateAndTime + "    Version : 3.0    Type : " + type;
+                header = "* Contract : " + contract + "    Mark : " + currentPiece.Mark + "    Revision :      Date : " + dateAndTime + "    Version : " + version + "    Type : " + type;
                 outputFile.WriteLine(header);
                 WriteHeaderV12(outputFile, currentPiece, versionNumber);
             }

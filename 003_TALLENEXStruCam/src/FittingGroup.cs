@@ -63,6 +63,7 @@ namespace TALLENEX.StruCam
             if (!mFittings.Contains(fitting))
             {
                 mFittings.Add(fitting);
+                result = true;
             }
 
             return result;

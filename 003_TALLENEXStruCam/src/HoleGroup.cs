@@ -40,6 +40,7 @@ namespace TALLENEX.StruCam
             if (!mHoles.Contains(Hole))
             {
                 mHoles.Add(Hole);
+                result = true;
             }
 
             return result;

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Text;
 using TALLENEX.StruCam.Utility;
-using QuickProfiles;
 using HoleGroup = TALLENEX.StruCam.HoleGroup;
 
 namespace TALLENEX.StruCam
@@ -1301,9 +1300,9 @@ namespace TALLENEX.StruCam
                  iterativeBoundaryIndex < otherNumberOfVertices;
                  iterativeBoundaryIndex++)
             {
-                ShapeProfileVertex otherVertex = profileOtherShape.Vertices[0];
-                otherPair = new Pair(thisVertex.X, thisVertex.Y);
-                otherPair.Set(thisVertex.X, thisVertex.Y);
+                ShapeProfileVertex otherVertex = profileOtherShape.Vertices[iterativeBoundaryIndex];
+                otherPair = new Pair(otherVertex.X, otherVertex.Y);
+                otherPair.Set(otherVertex.X, otherVertex.Y);
                 if (Checks.TolEQ(thisPair.X, otherPair.X, TOLD2) && Checks.TolEQ(thisPair.Y, otherPair.Y, TOLD2))
                 {
                     bIdentical = true;
@@ -1323,14 +1322,14 @@ namespace TALLENEX.StruCam
                     otherIndex = otherStartIndex + 1;
 
                 ShapeProfileVertex otherVertex = profileOtherShape.Vertices[otherIndex];
-                thisPair.X = otherVertex.X;
-                thisPair.Y = otherVertex.Y;
+                otherPair.X = otherVertex.X;
+                otherPair.Y = otherVertex.Y;
 
                 // This is req'd to detect C sections.
 
                 int CompareDirection;
-                if (Checks.TolEQ(otherVertex.X, otherVertex.X, TOLD2) &&
-                    Checks.TolEQ(thisPair.Y, thisPair.Y, TOLD2))
+                if (Checks.TolEQ(thisPair.X, otherPair.X, TOLD2) &&
+                    Checks.TolEQ(thisPair.Y, otherPair.Y, TOLD2))
                 {
                     CompareDirection = 1;
                 }
@@ -1345,8 +1344,8 @@ namespace TALLENEX.StruCam
                     otherPair.X = otherVertex.X;
                     otherPair.Y = otherVertex.Y;
 
-                    if (Checks.TolEQ(thisPair.X, thisPair.X, TOLD2) &&
-                        Checks.TolEQ(otherPair.Y, otherPair.Y, TOLD2))
+                    if (Checks.TolEQ(thisPair.X, otherPair.X, TOLD2) &&
+                        Checks.TolEQ(thisPair.Y, otherPair.Y, TOLD2))
                     {
                         CompareDirection = -1;
                     }
@@ -1380,8 +1379,8 @@ namespace TALLENEX.StruCam
                     otherVertex = profileOtherShape.Vertices[otherIndex];
                     otherPair.X = otherVertex.X;
                     otherPair.Y = otherVertex.Y;
-                    if (!Checks.TolEQ(thisPair.X, thisPair.X, TOLD2) ||
-                        !Checks.TolEQ(otherPair.Y, otherPair.Y, TOLD2))
+                    if (!Checks.TolEQ(thisPair.X, otherPair.X, TOLD2) ||
+                        !Checks.TolEQ(thisPair.Y, otherPair.Y, TOLD2))
                     {
                         return false;
                     }
@@ -1912,7 +1911,7 @@ namespace TALLENEX.StruCam
                             markTemplate = replaced;
 
                             // update lastMarked so loop will not enter infinite loop if later failure occurs.
-                            lastMarked += userValue.Length;
+                            lastMarked = marker + userValue.Length;
                             bReplaced = true;
                         }
                     }

@@ -280,7 +280,7 @@ namespace TALLENEX.StruCam
 	                     // A zero or negative value is reported and the line is skipped.
 	                     if ((flatThickness > 0.0) && (flatWidth > 0.0))
 	                     {
-	                        Flat newFlat = new Flat(flatThickness, flatWidth);
+	                        Flat newFlat = new Flat(flatWidth, flatThickness);
 	                        mFlats.Add(newFlat);
 	                     }
 	                     else

@@ -12,12 +12,12 @@ namespace TALLENEX.StruCam.Security
         /// dropped. The first must parse as a GUID and the second as a date no more than 20 seconds
         /// before UtcNow, so it must be written in UTC. The third field is not checked.
         /// </summary>
-        private static bool CheckToken(string token)
+        internal static bool CheckToken(string token)
         {
             bool valid = false;
-            var val = Encryption.SymmetricDecryptString(token, "ENCRYPTION_KEY_PLACEHOLDER", 3, out valid);
+            var val = Encryption.SymmetricDecryptString(token, "ENCRYPTION_KEY_PLACEHOLDER", 3, out bool decrypted);
             var split = val.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            if (split.Length == 3)
+            if (decrypted && split.Length == 3)
             {
                 var correctGuid = IsAGuid(split[0]);
                 if (!correctGuid)

@@ -1,0 +1,378 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using TALLENEX.StruCam;
+using TALLENEX.StruCam.IO;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The StruCam jobs: post-processing CAM files, parameter files, the data-file look-ups, the
+    /// piece rules and the token check in front of it all.
+    /// </summary>
+    public class StruCamJobTests : IDisposable
+    {
+        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "strucam_" + Guid.NewGuid().ToString("N"));
+
+        public StruCamJobTests()
+        {
+            Directory.CreateDirectory(mFolder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(mFolder, true);
+        }
+
+        private string WriteFile(string name, params string[] lines)
+        {
+            string path = Path.Combine(mFolder, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        private static Hole AddHole(Piece piece, double x, double y, double diameter, ToolType toolType = ToolType.Round)
+        {
+            Hole hole = new Hole(piece);
+            hole.X = x;
+            hole.Y = y;
+            hole.Diameter = diameter;
+            hole.Face = Face.Web;
+            hole.ToolType = toolType;
+            piece.HoleList.Add(hole);
+            return hole;
+        }
+
+        private static Piece MakePiece(string mark, string shape, double length, params double[] holeXs)
+        {
+            Piece piece = new Piece();
+            piece.Mark = mark;
+            piece.Contract = "C100";
+            piece.Grade = "S355";
+            piece.Quantity = 2;
+            piece.Length = length;
+            piece.Member = true;
+            piece.Section.Shape = shape;
+            piece.Section.StockSize = shape == "UB" ? "UB203x133x25" : "PLT10";
+            foreach (double parameter in shape == "UB" ? new[] { 203.2, 133.2, 7.8, 5.7, 7.6 } : new[] { 200.0, 10.0 })
+            {
+                piece.Section.Parameters.Add(parameter);
+            }
+            piece.WebMitres.Add(0);
+            piece.WebMitres.Add(0);
+            piece.FlangeMitres.Add(0);
+            piece.FlangeMitres.Add(0);
+            foreach (double x in holeXs)
+            {
+                AddHole(piece, x, 50, 18);
+            }
+            return piece;
+        }
+
+        private static Piece ReadCam(string file)
+        {
+            CamFileStruCad reader = new CamFileStruCad();
+            Assert.True(reader.Load(file));
+            Piece piece = new Piece();
+            Assert.True(reader.Process(piece));
+            return piece;
+        }
+
+        /// <summary>
+        /// Two CAM files listed in cam.lst, written in the version the par file gives (0: none
+        /// given, so the piece's own 3.0), read back with their header and holes.
+        /// </summary>
+        [Theory]
+        [InlineData(15)]
+        [InlineData(20)]
+        [InlineData(21)]
+        [InlineData(30)]
+        [InlineData(31)]
+        [InlineData(0)]
+        public void PostProcess_TwoCamFiles_WrittenInTheParVersionAndReadBack(int version)
+        {
+            Piece[] pieces = { MakePiece("B1", "UB", 1000, 100, 900), MakePiece("P1", "PLT", 600, 300) };
+            string camFolder = Path.Combine(mFolder, "cam");
+            Directory.CreateDirectory(camFolder);
+            foreach (Piece piece in pieces)
+            {
+                new CamWriter(piece).Write(Path.Combine(camFolder, piece.Mark + ".cam"), 30);
+            }
+            WriteFile("cam/cam.lst", "B1", "P1.cam");
+            string parFile = WriteFile("job.par", version == 0 ? "* no version" : "%VERSION " + version);
+            WriteFile("par/model.par", "%CONTRACT = C200 *");
+            string outFolder = Path.Combine(mFolder, "out");
+            CommandOptions options = new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = parFile };
+
+            Interface runner = new Interface();
+            int result = runner.Process(options, AppDomain.CurrentDomain.BaseDirectory);
+
+            Assert.Equal(0, result);
+            Assert.Empty(runner.ErrorLogs);
+            foreach (Piece piece in pieces)
+            {
+                Piece back = ReadCam(Path.Combine(outFolder, piece.Mark + ".cam"));
+                Assert.Equal(version == 0 ? 30 : version, back.Version);
+                Assert.Equal(piece.Mark, back.Mark);
+                Assert.Equal("C100", back.Contract);
+                Assert.Equal(piece.Section.Shape, back.Section.Shape);
+                Assert.Equal(piece.Length, back.Length);
+                Assert.Equal(piece.HoleList.Select(h => h.X), back.HoleList.Select(h => h.X));
+                Assert.Equal(piece.HoleList.Count, back.HoleList.Count);
+                for (int i = 0; i < back.HoleList.Count; i++)
+                {
+                    // The fixed-width versions (below 30) write Y in whole millimetres.
+                    Assert.Equal(piece.HoleList[i].Y, back.HoleList[i].Y, back.Version < 30 ? 0.5 : 1e-6);
+                    Assert.Equal(18, back.HoleList[i].Diameter);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The start checks the token before anything else: a token that is no encrypted licence
+        /// stops it with the not-licensed text, and nothing is processed.
+        /// </summary>
+        [Fact]
+        public void Start_RefusesTokenBeforeProcessing()
+        {
+            string camFile = Path.Combine(mFolder, "B1.cam");
+            new CamWriter(MakePiece("B1", "UB", 1000, 100)).Write(camFile, 30);
+            string parFile = WriteFile("job.par", "%VERSION 30");
+            string outFolder = Path.Combine(mFolder, "out");
+            StringWriter console = new StringWriter();
+            TextWriter error = Console.Error;
+            Console.SetError(console);
+            int result;
+            int hostResult;
+            int tooFewResult;
+            try
+            {
+                result = Program.Main(new[] { mFolder, outFolder, camFile, parFile, "hello" });
+                ObjectOptions objectOptions = new ObjectOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFile, ParObject = new ParData(parFile), Token = Convert.ToBase64String(new byte[32]) };
+                hostResult = new Interface().RunObject(objectOptions);
+                tooFewResult = Program.Main(new[] { mFolder, outFolder });
+            }
+            finally
+            {
+                Console.SetError(error);
+            }
+
+            Assert.Equal(1, result);
+            Assert.Equal(1, hostResult);
+            Assert.Equal(1, tooFewResult);
+            Assert.Contains(GeneralStrings.PostProcessorNotLicensed, console.ToString());
+            Assert.Contains(GeneralStrings.InsufficientNumberOfArguments, console.ToString());
+            Assert.False(Directory.Exists(outFolder));
+            Assert.False(TALLENEX.StruCam.Security.Security.CheckToken(""));
+        }
+
+        /// <summary>
+        /// The job's par file (name, space, value), the model's par/model.par ("%NAME = value *")
+        /// and a text template filled from the piece, the model par file and user attributes.
+        /// </summary>
+        [Fact]
+        public void ParameterFiles_AndTextTemplate()
+        {
+            string parFile = WriteFile("job.par", "* job settings", "%VERSION 21", "%version 15", "%OUTPUT  ON");
+            WriteFile("par/model.par", "* model settings", "%UNITS = metric *", "%IMPREC = 1/32 *", "%CONTRACT = C200 * contract", "%FLATEXT = FL *");
+            ParData parData = new ParData(parFile);
+            Assert.True(parData.Load());
+            Assert.Equal(21, parData.ProcessInt("%VERSION", 30));
+            Assert.Equal(30, parData.ProcessInt("%MISSING", 30));
+            Assert.True(parData.ProcessOnOff("%OUTPUT", false));
+            List<string> values = new List<string>();
+            Assert.True(parData.GetParameterValueArray("%VERSION", ref values));
+            Assert.Equal(new[] { "21", "15" }, values);
+
+            ModelPar modelPar = new ModelPar(mFolder);
+            modelPar.Read();
+            Assert.True(modelPar.Metric);
+            Assert.Equal(32, modelPar.ImperialPrecision);
+            Assert.Equal("C200", modelPar.Contract);
+            Assert.Equal("FL", modelPar.FlatText);
+
+            Piece piece = MakePiece("b1", "UB", 254);
+            piece.UserAttributes.Add("phase2");
+            piece.UserAttributes.Add("%USER00");
+            Assert.Equal("B1/C200/PHASE2/254/PHASE2 %USER00", piece.GetTextFromTextTemplate("%MARK/%CONTRACT/%PHASE/%LENGTH/%USER00 %USER01", mFolder, true));
+            Assert.Equal((254 * (1.00 / 25.4)).ToString(), piece.GetTextFromTextTemplate("%LENGTH", mFolder, false));
+        }
+
+        /// <summary>
+        /// The data files shipped in data/: standard flats (thickness then width), the stock size
+        /// catalogue and the countersunk geometry; and the best-flat searches.
+        /// </summary>
+        [Fact]
+        public void DataFiles_FlatsCatalogueAndCountersunkLookUps()
+        {
+            string installation = AppDomain.CurrentDomain.BaseDirectory;
+            StandardFlats flats = new StandardFlats(installation);
+            Assert.True(flats.Read());
+            Assert.True(flats.FindFlat(100, 10, StruCamConstants.STANDARDFLATSTOLERANCE));
+            Assert.False(flats.FindFlat(10, 100, StruCamConstants.STANDARDFLATSTOLERANCE));
+            Assert.Equal(StandardFlats.FlatMatch.StandardFlatRotationRequired, flats.FindFirstFlatOfPair(500, 75, 8, StruCamConstants.STANDARDFLATSTOLERANCE));
+
+            WriteFile("data/flats.dat", "* thickness width", "10 100", "10 600", "0 50", "10");
+            StandardFlats ownFlats = new StandardFlats(mFolder);
+            Assert.True(ownFlats.Read());
+            Flat flat;
+            Assert.True(ownFlats.FindBestFlatMinimumWaste(80, 500, 10, StruCamConstants.STANDARDFLATSTOLERANCE, out bool rotate, out int index));
+            Assert.True(rotate);
+            Assert.True(ownFlats.GetFlatAtIndex(index, out flat));
+            Assert.Equal(600, flat.Width);
+            Assert.True(ownFlats.FindBestFlatMinimumWidth(80, 500, 10, StruCamConstants.STANDARDFLATSTOLERANCE, out rotate, out index));
+            Assert.False(rotate);
+            Assert.True(ownFlats.GetFlatAtIndex(index, out flat));
+            Assert.Equal(100, flat.Width);
+            Assert.False(ownFlats.FindBestFlatMinimumWaste(700, 800, 10, StruCamConstants.STANDARDFLATSTOLERANCE, out rotate, out index));
+
+            StocksizeCatalog catalog = new StocksizeCatalog();
+            Assert.True(catalog.Load(Path.Combine(installation, "data", "catalog.dat")));
+            Assert.True(catalog.GetCatalogName("UB203x133x25", out string catalogName));
+            Assert.Equal("UB 203x133x25", catalogName);
+            Assert.False(catalog.GetCatalogName("ub203x133x25", out catalogName));
+            string written = Path.Combine(mFolder, "catalog.dat");
+            catalog.Write(written);
+            StocksizeCatalog readBack = new StocksizeCatalog();
+            Assert.True(readBack.Load(written));
+            Assert.True(readBack.GetCatalogName("PLT10", out catalogName));
+            Assert.Equal("FL 10", catalogName);
+            Assert.False(new StocksizeCatalog().Load(Path.Combine(mFolder, "none.dat")));
+
+            CounterSunkGeometry counterSunk = new CounterSunkGeometry();
+            Assert.True(counterSunk.Load(Path.Combine(installation, "data", "countersunk.dat")));
+            Piece piece = MakePiece("B1", "UB", 1000);
+            Hole countersunkHole = AddHole(piece, 100, 50, 18, ToolType.Countersunk);
+            countersunkHole.HoleCode = 'C';
+            Assert.True(counterSunk.GetGeometryRecord(countersunkHole, out CounterSunkGeometryRecord record));
+            Assert.Equal(32, record.HeadDiameter);
+            Assert.Equal(7, record.HoleDepth);
+            countersunkHole.Diameter = 17;
+            Assert.False(counterSunk.GetGeometryRecord(countersunkHole, out record));
+        }
+
+        /// <summary>
+        /// Piece comparison (end for end, sections, mitres), rotation and flips, and the hole-list
+        /// rules for slots, pop marks, stamps and groups.
+        /// </summary>
+        [Fact]
+        public void PieceRules_ComparisonRotationAndHoleLists()
+        {
+            Piece piece = MakePiece("B1", "UB", 1000, 100);
+            Piece reversed = MakePiece("B2", "UB", 1000);
+            AddHole(reversed, 900, 203.2 - 50, 18);
+            Assert.True(piece.Identical(reversed));
+            Assert.True(piece.CurrentLeftEndA);
+            Assert.False(piece.Identical(MakePiece("B3", "UB", 1000, 300)));
+            Assert.False(piece.Identical(MakePiece("B4", "UB", 1200, 100)));
+            Piece mitred = MakePiece("B5", "UB", 1000, 100);
+            mitred.WebMitres[1] = 45;
+            Assert.False(piece.IdenticalMitres(mitred));
+
+            AddVertices(piece, 0, 0, 100, 0, 100, 50, 0, 50, 0, 0);
+            AddVertices(reversed, 0, 0, 0, 50, 100, 50, 100, 0, 0, 0);
+            Piece otherSection = MakePiece("B6", "UB", 1000);
+            AddVertices(otherSection, 0, 0, 200, 0, 200, 50, 0, 50, 0, 0);
+            Assert.True(piece.IdenticalSection(reversed));
+            Assert.False(piece.IdenticalSection(otherSection));
+
+            for (int i = 0; i < 4; i++)
+            {
+                piece.Rotate(true);
+                Assert.Equal(i == 3, piece.CurrentTopViewFace == "F");
+            }
+            piece.FlipV();
+            Assert.Equal("R", piece.CurrentTopViewFace);
+            piece.FlipH();
+            Assert.Equal(900, piece.HoleList[0].WorldX);
+
+            Piece slotted = MakePiece("S1", "UB", 1000);
+            Hole slot = AddHole(slotted, 200, 50, 18);
+            slot.IsSlot = true;
+            slot.SlotLength = 100;
+            slot.SlotAngle = 30;
+            slot.SlotId = 1;
+            AddHole(slotted, 500, 0, 0, ToolType.PopMark);
+            AddHole(slotted, 700, 0, 0, ToolType.Stamp);
+            slotted.HolesReverse();
+            Assert.Equal(800, slot.X);
+            Assert.Equal(150, slot.SlotAngle);
+            Assert.Equal(new double[] { 800, 500, 700 }, slotted.HoleList.Select(h => h.X));
+            Assert.Equal(2, slotted.HoleList.GetNumberOfHoles());
+            Assert.True(slotted.HoleList.GetMarkPosition(out double markPosition));
+            Assert.Equal(700, markPosition);
+            slotted.HoleList.AddVirtualHoles();
+            slotted.HoleList.AddVirtualHoles();
+            Assert.Equal(4, slotted.HoleList.Count);
+            Assert.Equal(800 - 100 * Math.Cos(Math.PI / 6), slotted.HoleList[3].X, 6);
+            slotted.HoleList.RemoveVirtualHoles();
+            slotted.HoleList.ConvertSlotsToSingleHole();
+            Assert.True(slot.IsVirtual);
+            Assert.Equal(75, slotted.HoleList[3].Y, 6);
+            slotted.HoleList.RemovePopMarks();
+            slotted.HoleList.RemoveMark();
+            slotted.HoleList.RemoveSlots();
+            Assert.Single(slotted.HoleList);
+            Assert.False(slotted.HoleList.HasPopMarks());
+
+            HoleGroup group = new HoleGroup(HoleGroup.GroupType.HorizontalArrayGroup);
+            Assert.True(group.AddHole(slot));
+            Assert.False(group.AddHole(slot));
+            FittingGroup fittings = new FittingGroup(FittingGroup.GroupType.Default, null);
+            Fitting fitting = new Fitting();
+            Assert.True(fittings.AddFitting(fitting));
+            Assert.False(fittings.AddFitting(fitting));
+            Assert.Single(fittings.Fittings);
+        }
+
+        private static void AddVertices(Piece piece, params double[] coordinates)
+        {
+            for (int i = 0; i < coordinates.Length; i += 2)
+            {
+                piece.ShapeProfileData.Vertices.Add(new ShapeProfileVertex { X = coordinates[i], Y = coordinates[i + 1] });
+            }
+        }
+
+        /// <summary>
+        /// Errors end with a non-zero result and the error in the log: no par file given, a par
+        /// file that is not there, a CAM list that is not there, and a CAM file that cannot be
+        /// read (the other listed file is still written).
+        /// </summary>
+        [Fact]
+        public void ErrorPaths_NoParFileAndUnreadableCamFile()
+        {
+            string camFolder = Path.Combine(mFolder, "cam");
+            Directory.CreateDirectory(camFolder);
+            new CamWriter(MakePiece("B1", "UB", 1000, 100)).Write(Path.Combine(camFolder, "B1.cam"), 30);
+            WriteFile("cam/cam.lst", "B1", "MISSING");
+            string parFile = WriteFile("job.par", "%VERSION 30");
+            string outFolder = Path.Combine(mFolder, "out");
+            string installation = AppDomain.CurrentDomain.BaseDirectory;
+
+            Interface noPar = new Interface();
+            Assert.Equal(1, noPar.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = "" }, installation));
+            Assert.Equal(GeneralStrings.NOPARFILE, noPar.ErrorLogs.Single().Message);
+
+            Interface missingPar = new Interface();
+            Assert.Equal(1, missingPar.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = parFile + ".none" }, installation));
+            Assert.Equal(string.Format(GeneralStrings.UNABLETOLOADPARFILE, parFile + ".none"), missingPar.ErrorLogs.Single().Message);
+            Assert.False(Directory.Exists(outFolder));
+
+            Interface noList = new Interface();
+            ObjectOptions objectOptions = new ObjectOptions { ModelName = Path.Combine(mFolder, "nomodel"), OutputDirectory = outFolder, ParObject = new ParData(parFile) };
+            Assert.Equal(1, noList.Process(objectOptions));
+            Assert.Equal(ErrorLog.ErrorLevel.Error, noList.ErrorLogs.Single().Level);
+
+            Interface badCam = new Interface();
+            Assert.Equal(1, badCam.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = parFile }, installation));
+            ErrorLog error = badCam.ErrorLogs.Single();
+            Assert.Equal("MISSING", error.Mark);
+            Assert.Equal(ErrorLog.ErrorLevel.Error, error.Level);
+            Assert.True(File.Exists(Path.Combine(outFolder, "B1.cam")));
+            Assert.False(File.Exists(Path.Combine(outFolder, "MISSING.cam")));
+        }
+    }
+}
