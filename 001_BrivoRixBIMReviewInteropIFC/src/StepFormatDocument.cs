@@ -312,12 +312,12 @@ namespace BrivoRix.BIMReview.Interop.IFC
 
                     ReportMessage("Initializing entities...");
 
-                    int entity = 0;
+                    int entityIndex = 0;
                     foreach (StepEntity stepEntity in valueDictionary.Keys)
                     {
                         stepEntity.InitFromDocumentText(this, valueDictionary[stepEntity]);
 
-                        int progress = 50 + Convert.ToInt32(50d * entity++ / valueDictionary.Count);
+                        int progress = 50 + Convert.ToInt32(50d * entityIndex++ / valueDictionary.Count);
                         if (lastProgress != progress)
                         {
                             ReportProgress(progress);

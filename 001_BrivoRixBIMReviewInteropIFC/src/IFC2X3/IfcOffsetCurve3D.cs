@@ -1,4 +1,3 @@
-using BrivoRix.BIMReview.Interop.Exceptions;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
 {
     /// <summary>

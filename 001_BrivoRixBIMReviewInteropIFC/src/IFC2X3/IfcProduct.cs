@@ -1,4 +1,3 @@
-using STEP.IDB;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
 {
