@@ -1,4 +1,3 @@
-using LorviVia.DataExchange.Primitives;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
 {

@@ -1,5 +1,4 @@
 using System;
-using LorviVia.DataExchange.Primitives;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
 {
