@@ -330,7 +330,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 			}
 		}
 	}
-	public class IfcTessellatedFaceSet : IfcTessellatedItem
+	public class IfcTessellatedFaceSet : IfcTessellatedItem, IfcBooleanOperand
 	{
 		public IfcCartesianPointList3D Coordinates
 		{

@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcActor 
@@ -7,7 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 	{
 		public IfcActorSelect TheActor { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Six attributes in total: the first five are inherited and go to the base initializer
 			// in file order, and the sixth is this type's own.

@@ -1,16 +1,14 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcActorRole 
-		: STEP.StepEntity
+		: StepEntity
 		, @IfcResourceObjectSelect
 	{
 		public @IfcRoleEnum Role { get; set; } 
 		public @IfcLabel? UserDefinedRole { get; set; } 
 		public @IfcText? Description { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Three attributes are expected, and the base takes none of them because this type
 			// derives directly from the plain STEP entity.

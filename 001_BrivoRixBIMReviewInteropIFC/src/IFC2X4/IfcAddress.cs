@@ -1,11 +1,9 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAddress 
-		: STEP.StepEntity
+		: StepEntity
 		, @IfcObjectReferenceSelect
 	{
 		/// <summary>
@@ -16,7 +14,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public Nullable<@IfcText> Description { get; set; } 
 		public Nullable<@IfcLabel> UserDefinedPurpose { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			if (this.CheckNumberParameters(document, "IfcAddress", 3, args)) {
 				base.InitFromDocumentText (document);

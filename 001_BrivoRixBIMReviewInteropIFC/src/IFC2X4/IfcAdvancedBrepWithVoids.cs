@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAdvancedBrepWithVoids 
@@ -7,7 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 	{
 		public @IfcClosedShell[] Voids { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// One inherited attribute plus the list of void shells gives the count of two.
 			if (this.CheckNumberParameters(document, "IfcAdvancedBrepWithVoids", 2, args)) {

@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAnnotationFillArea 
@@ -8,7 +6,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcCurve OuterBoundary { get; set; } 
 		public @IfcCurve[] InnerBoundaries { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Both attributes belong to this type, and the base initializer receives none of them.
 			if (this.CheckNumberParameters(document, "IfcAnnotationFillArea", 2, args)) {

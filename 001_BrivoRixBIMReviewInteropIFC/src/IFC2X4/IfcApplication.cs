@@ -1,18 +1,16 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcApplication 
-		: STEP.StepEntity
+		: StepEntity
 	{
 		public @IfcOrganization ApplicationDeveloper { get; set; } 
 		public @IfcLabel Version { get; set; } 
 		public @IfcLabel ApplicationFullName { get; set; } 
 		public @IfcIdentifier ApplicationIdentifier { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Four attributes, all required: the developer is an entity reference and the other
 			// three are plain values.

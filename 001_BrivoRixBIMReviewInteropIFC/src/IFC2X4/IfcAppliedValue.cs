@@ -1,13 +1,12 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAppliedValue 
-		: STEP.StepEntity
+		: StepEntity
 		, @IfcObjectReferenceSelect
 		, @IfcResourceObjectSelect
+		, @IfcMetricValueSelect
 	{
 		public Nullable<@IfcLabel> Name { get; set; } 
 		public Nullable<@IfcText> Description { get; set; } 
@@ -16,7 +15,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public Nullable<@IfcDate> ApplicableDate { get; set; } 
 		public Nullable<@IfcDate> FixedUntilDate { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Six attributes, all owned by this type, since it derives directly from the plain
 			// STEP entity.

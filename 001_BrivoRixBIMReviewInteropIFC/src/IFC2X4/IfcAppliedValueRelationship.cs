@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAppliedValueRelationship 
@@ -9,7 +7,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcAppliedValue[] Components { get; set; } 
 		public @IfcArithmeticOperatorEnum ArithmeticOperator { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// The first two arguments belong to the inherited relationship, and the remaining
 			// three are this type's own.

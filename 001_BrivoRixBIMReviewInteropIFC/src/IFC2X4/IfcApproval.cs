@@ -1,11 +1,9 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcApproval 
-		: STEP.StepEntity
+		: StepEntity
 		, @IfcResourceObjectSelect
 	{
 		public Nullable<@IfcIdentifier> Identifier { get; set; } 
@@ -18,7 +16,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcActorSelect RequestingApproval { get; set; } 
 		public @IfcActorSelect GivingApproval { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Nine attributes, all local: seven optional values followed by two actor selects.
 			if (this.CheckNumberParameters(document, "IfcApproval", 9, args)) {

@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcApprovalRelationship 
@@ -8,7 +6,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcApproval RelatingApproval { get; set; } 
 		public @IfcApproval[] RelatedApprovals { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Two inherited attributes come first, followed by the single relating approval and
 			// then the list of related approvals.

@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcArbitraryProfileDefWithVoids 
@@ -7,7 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 	{
 		public @IfcCurve[] InnerCurves { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// The first three arguments are handed to the closed-profile parent, which in turn
 			// passes two of them further up.

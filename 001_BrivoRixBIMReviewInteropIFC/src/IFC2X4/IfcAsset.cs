@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAsset 
@@ -17,7 +15,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public Nullable<@IfcDate> IncorporationDate { get; set; } 
 		public @IfcCostValue DepreciatedValue { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Fourteen attributes: five are inherited from the group parent, and nine belong to
 			// this type.

@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAsymmetricIShapeProfileDef 
@@ -20,7 +18,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public Nullable<@IfcNonNegativeLengthMeasure> TopFlangeEdgeRadius { get; set; } 
 		public Nullable<@IfcPlaneAngleMeasure> TopFlangeSlope { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Fifteen attributes: three go to the parameterized profile parent and twelve belong
 			// to this type.

@@ -1,5 +1,3 @@
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcAxis1Placement 
@@ -7,7 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 	{
 		public @IfcDirection Axis { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// The first argument goes to the placement parent, and the axis direction is the
 			// second.

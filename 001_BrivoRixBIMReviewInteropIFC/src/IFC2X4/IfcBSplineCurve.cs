@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcBSplineCurve 
@@ -13,7 +11,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @Logical ClosedCurve { get; set; } 
 		public @Logical SelfIntersect { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Five attributes, all local, because the bounded curve parent receives no arguments.
 			if (this.CheckNumberParameters(document, "IfcBSplineCurve", 5, args)) {

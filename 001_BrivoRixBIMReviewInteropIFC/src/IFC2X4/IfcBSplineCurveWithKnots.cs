@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcBSplineCurveWithKnots 
@@ -11,7 +9,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcParameterValue[] Knots { get; set; } 
 		public @IfcKnotType KnotSpec { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Eight attributes: the first five are forwarded to the B-spline curve parent and the
 			// last three belong to this type.

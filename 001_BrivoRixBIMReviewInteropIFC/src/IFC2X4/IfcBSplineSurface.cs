@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcBSplineSurface 
@@ -15,7 +13,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @Logical VClosed { get; set; } 
 		public @Logical SelfIntersect { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Seven attributes, all local, because the bounded surface parent receives no
 			// arguments.

@@ -1,7 +1,5 @@
 using System;
 
-using STEP=BrivoRix.BIMReview.Interop.DataExchange.STEP.Standard;
-using Express=BrivoRix.BIMReview.Interop.ExpressDataStructures;
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {
 	public class IfcBSplineSurfaceWithKnots 
@@ -13,7 +11,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 		public @IfcParameterValue[] VKnots { get; set; } 
 		public @IfcKnotType KnotSpec { get; set; } 
 
-		internal override void InitFromDocumentText ( STEP.StepFormatDocument document, params string[] args )
+		internal override void InitFromDocumentText ( StepFormatDocument document, params string[] args )
 		{			
 			// Twelve attributes: the first seven belong to the B-spline surface parent and the
 			// last five to this type.

@@ -1,4 +1,3 @@
-using STEPCore;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {

@@ -1,4 +1,3 @@
-using BrivoRix.BIMReview.Interop.Utility;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4 {
 	public class IfcDocumentInformation : IfcExternalInformation, IfcDocumentSelect {

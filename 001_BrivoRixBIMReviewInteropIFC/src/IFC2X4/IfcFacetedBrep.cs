@@ -1,4 +1,3 @@
-using static BrivoRix.BIMReview.Interop.IFC.IFC2X4.StepParser;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {

@@ -1,4 +1,3 @@
-using BrivoRix.BIMReview.Interop.STEP;
 
 namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 {

@@ -5,7 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
 	/// <summary>
 	/// Vector with two fields, a direction and a magnitude. The parent takes none.
 	/// </summary>
-	public class IfcVector : IfcGeometricRepresentationItem, IfcVectorOrDirection
+	public class IfcVector : IfcGeometricRepresentationItem, IfcVectorOrDirection, IfcHatchLineDistanceSelect
 	{
 		public IfcDirection Orientation { get; set; }
 		public IfcLengthMeasure Magnitude { get; set; }
