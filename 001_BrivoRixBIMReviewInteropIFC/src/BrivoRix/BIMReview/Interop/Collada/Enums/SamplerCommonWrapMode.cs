@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using BrivoRix.BIMReview.Interop.Collada.BindingData.Contracts;
 
 namespace BrivoRix.BIMReview.Interop.Collada.Enums
 {

@@ -412,7 +412,7 @@ namespace BrivoRix.BIMReview.Interop.KML.Types
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "anyURI")]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "styleUrl", DataType = "anyURI")]
         public string StyleUrl
         {
             get
