@@ -12,11 +12,11 @@ using Microsoft.VisualBasic.Compatibility.VB6;
 
 using Inventor;
 
-using AC.Applications.StruWalker.Controls;
-using AC.Shared.Geometry;
-using AC.Shared.StruCad;
-using AC.Shared.Geometry.SolidModel;
-using AC.Shared.Utility;
+using TALLENEX.Applications.StruWalker.Controls;
+using TALLENEX.Shared.Geometry;
+using TALLENEX.Shared.StruCad;
+using TALLENEX.Shared.Geometry.SolidModel;
+using TALLENEX.Shared.Utility;
 
 using Color = System.Drawing.Color;
 
@@ -624,6 +624,16 @@ namespace LorviVia.BIMReview.InventorAddin
             }
         }
 
+        /// <summary>
+        /// Tells whether a cylindrical face looks towards its axis, as the wall of a hole does. The
+        /// normal of an Inventor cylinder points away from its axis, and a face whose parametrisation
+        /// is reversed has the opposite normal, so a reversed cylindrical face is an interior one.
+        /// </summary>
+        private bool IsInteriorCylindricalFace(Inventor.Face inventorFace)
+        {
+            return inventorFace.IsParamReversed;
+        }
+
         private TALLENEX.Shared.Geometry.SolidModel.Edge CreateEdgeFromInventorEdge(Inventor.Edge inventorEdge, Dictionary<Inventor.Vertex, TALLENEX.Shared.Geometry.SolidModel.Vertex> vertexMap)
         {
             switch (inventorEdge.GeometryType)
@@ -929,13 +939,38 @@ namespace LorviVia.BIMReview.InventorAddin
         private void ToolEvents_OnResetRibbonInterface(NameValueMap Context)
         {
             // When Inventor is reset via Tools > Application Options > User Interface this method will be called just before each UI tab 
-            // is restored to the Inventor default UI. To restore Inventor to the AddIn Modified mUI, call CreateOrUpdateTools just after this 
+            // is restored to the Inventor default UI. To restore Inventor to the AddIn Modified mUI, call CreateOrUpdateRibbonTools just after this 
             // method completes. 
             this.CreateOrUpdateRibbonTools();
         }
         #endregion
 
         #region Pre-Generated Code
+
+        /// <summary>
+        /// Called by Inventor when it loads the add-in. Makes the export button, hooks it and the
+        /// user-interface reset events to their handlers and, on the first load, puts the button on
+        /// the ribbon and on the classic command bar.
+        /// </summary>
+        public void Activate(ApplicationAddInSite addInSiteObject, bool firstTime)
+        {
+            this.mInventorApplication = addInSiteObject.Application;
+            this.mClientId = AddInGuid(this.GetType());
+
+            this.mExportButton = this.mInventorApplication.CommandManager.ControlDefinitions.AddButtonDefinition("Export", "BIMReviewExportButton", CommandTypesEnum.kNonShapeEditCmdType, this.mClientId, "Exports the active part or assembly to a .bswx file", "Export to .bswx");
+            this.mExportButton.OnExecute += new ButtonDefinitionSink_OnExecuteEventHandler(this.ExportButton_OnExecute);
+
+            this.mToolEvents = this.mInventorApplication.UserInterfaceManager.UserInterfaceEvents;
+            this.mToolEvents.OnResetCommandBars += new UserInterfaceEventsSink_OnResetCommandBarsEventHandler(this.ToolEvents_OnResetCommandBars);
+            this.mToolEvents.OnResetEnvironments += new UserInterfaceEventsSink_OnResetEnvironmentsEventHandler(this.ToolEvents_OnResetEnvironments);
+            this.mToolEvents.OnResetRibbonInterface += new UserInterfaceEventsSink_OnResetRibbonInterfaceEventHandler(this.ToolEvents_OnResetRibbonInterface);
+
+            if (firstTime)
+            {
+                this.CreateOrUpdateRibbonTools();
+                this.CreateOrUpdateClassicTools();
+            }
+        }
 
         public void Deactivate()
         {
