@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using BrivoRix.BIMReview.Interop.IFC;
@@ -16,15 +15,7 @@ namespace Tests
     /// </summary>
     public class Ifc2X3Tests
     {
-        private static readonly string SmallFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ifc", "small_ifc2x3.ifc");
-
-        private static List<StepEntity> Read(string path, out string schema)
-        {
-            List<StepEntity> roots = new List<StepEntity>();
-            schema = string.Empty;
-            Assert.True(StepImport.ReadStepFile(path, roots, StepImport.StepFileType.IFC, ref schema));
-            return roots;
-        }
+        private static readonly string SmallFile = IfcFiles.DataFile("small_ifc2x3.ifc");
 
         private static T Single<T>(List<StepEntity> roots) where T : StepEntity
         {
@@ -71,7 +62,7 @@ namespace Tests
         [Fact]
         public void ReadsRootEntitiesWithTheirAttributes()
         {
-            List<StepEntity> roots = Read(SmallFile, out string schema);
+            List<StepEntity> roots = IfcFiles.Read(SmallFile, out string schema);
 
             Assert.Equal("IFC2X3", schema);
             Assert.Equal(
@@ -121,11 +112,11 @@ namespace Tests
             string second = Path.GetTempFileName();
             try
             {
-                List<StepEntity> entities = Reachable(Read(SmallFile, out _));
+                List<StepEntity> entities = Reachable(IfcFiles.Read(SmallFile, out _));
                 Assert.Equal(29, entities.Count);
                 new IFC2X3Document().WriteFile(first, entities);
 
-                List<StepEntity> roots = Read(first, out string schema);
+                List<StepEntity> roots = IfcFiles.Read(first, out string schema);
                 Assert.Equal("IFC2X3", schema);
                 List<StepEntity> again = Reachable(roots);
                 Assert.Equal(entities.Select(e => e.GetType()), again.Select(e => e.GetType()));
@@ -154,33 +145,21 @@ namespace Tests
         public void WrongParameterCountIsReportedAndLeavesTheEntityUnset()
         {
             string path = Path.GetTempFileName();
-            List<string> messages = new List<string>();
-            ProgressChangedEventHandler handler = (sender, e) =>
-            {
-                lock (messages)
-                {
-                    messages.Add(e.UserState as string);
-                }
-            };
             try
             {
                 File.WriteAllText(path, File.ReadAllText(SmallFile).Replace(
                     "#23=IFCPROPERTYSINGLEVALUE('Reference',$,IFCIDENTIFIER('C-200'),$);",
                     "#23=IFCPROPERTYSINGLEVALUE('Reference',$,IFCIDENTIFIER('C-200'));"));
-                StepFormatDocument.ProgressEvent += handler;
-                List<StepEntity> roots = Read(path, out _);
+                List<StepEntity> roots = null;
+                List<string> messages = IfcFiles.MessagesDuring(() => roots = IfcFiles.Read(path, out _));
 
-                lock (messages)
-                {
-                    Assert.Contains(messages, m => m != null && m.Contains("IfcPropertySingleValue #23: expected 4 parameters, found 3"));
-                }
+                Assert.Contains(messages, m => m.Contains("IfcPropertySingleValue #23: expected 4 parameters, found 3"));
                 IfcPropertySingleValue property = (IfcPropertySingleValue)Single<IfcPropertySet>(roots).HasProperties[0];
                 Assert.Equal(23, property.Number);
                 Assert.Null(property.NominalValue);
             }
             finally
             {
-                StepFormatDocument.ProgressEvent -= handler;
                 File.Delete(path);
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using BrivoRix.BIMReview.Interop.IFC;
@@ -16,19 +15,6 @@ namespace Tests
     /// </summary>
     public class Ifc2XTests
     {
-        private static List<StepEntity> Read(string path, out string schema)
-        {
-            List<StepEntity> roots = new List<StepEntity>();
-            schema = null;
-            Assert.True(StepImport.ReadStepFile(path, roots, StepImport.StepFileType.IFC, ref schema));
-            return roots;
-        }
-
-        private static string DataFile(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ifc", name);
-        }
-
         private static T Single<T>(List<StepEntity> roots) where T : StepEntity
         {
             return Assert.Single(roots.OfType<T>());
@@ -37,7 +23,7 @@ namespace Tests
         [Fact]
         public void Ifc2XFileReadsRootsAndValues()
         {
-            List<StepEntity> roots = Read(DataFile("small_ifc2x.ifc"), out string schema);
+            List<StepEntity> roots = IfcFiles.Read(IfcFiles.DataFile("small_ifc2x.ifc"), out string schema);
 
             Assert.Equal("IFC2X", schema);
             Assert.Equal(new[] { 3, 7, 8, 9, 10, 11, 12, 14 }, roots.Select(e => e.Number).OrderBy(n => n));
@@ -78,7 +64,7 @@ namespace Tests
         [Fact]
         public void Ifc2X2FileReadsRootsAndValues()
         {
-            List<StepEntity> roots = Read(DataFile("small_ifc2x2.ifc"), out string schema);
+            List<StepEntity> roots = IfcFiles.Read(IfcFiles.DataFile("small_ifc2x2.ifc"), out string schema);
 
             Assert.Equal("IFC2X2_FINAL", schema);
             Assert.Equal(new[] { 1, 5, 6, 7, 8, 9, 12, 14 }, roots.Select(e => e.Number).OrderBy(n => n));
@@ -124,35 +110,19 @@ namespace Tests
                 "#1=IFCREINFORCINGELEMENT('22element0000000000001',$,'Element',$,$,$,$,$);",
                 "ENDSEC;", "END-ISO-10303-21;"));
 
-            List<string> messages = new List<string>();
-            ProgressChangedEventHandler handler = (sender, e) =>
-            {
-                if (e.UserState is string message)
-                {
-                    lock (messages)
-                    {
-                        messages.Add(message);
-                    }
-                }
-            };
-            StepFormatDocument.ProgressEvent += handler;
             try
             {
-                List<StepEntity> roots = Read(path, out string schema);
+                List<StepEntity> roots = null;
+                List<string> messages = IfcFiles.MessagesDuring(() => roots = IfcFiles.Read(path, out string schema));
 
                 X2.IfcReinforcingElement element = Assert.IsType<X2.IfcReinforcingElement>(Assert.Single(roots));
                 Assert.Null(element.GlobalId.Value);
                 Assert.Null(element.SteelGrade);
+                Assert.Contains(messages, m => m.Contains("IfcReinforcingElement #1") && m.Contains("expected 9") && m.Contains("found 8"));
             }
             finally
             {
-                StepFormatDocument.ProgressEvent -= handler;
                 File.Delete(path);
-            }
-
-            lock (messages)
-            {
-                Assert.Contains(messages, m => m.Contains("IfcReinforcingElement #1") && m.Contains("expected 9") && m.Contains("found 8"));
             }
         }
     }

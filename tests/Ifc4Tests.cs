@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using BrivoRix.BIMReview.Interop.IFC;
@@ -16,20 +15,12 @@ namespace Tests
     /// </summary>
     public class Ifc4Tests
     {
-        private static readonly string SmallFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ifc", "small_ifc4.ifc");
-
-        private static List<StepEntity> Read(string path, out string schema)
-        {
-            List<StepEntity> roots = new List<StepEntity>();
-            schema = string.Empty;
-            Assert.True(StepImport.ReadStepFile(path, roots, StepImport.StepFileType.IFC, ref schema));
-            return roots;
-        }
+        private static readonly string SmallFile = IfcFiles.DataFile("small_ifc4.ifc");
 
         [Fact]
         public void ReadsRootEntitiesWithTheirAttributes()
         {
-            List<StepEntity> roots = Read(SmallFile, out string schema);
+            List<StepEntity> roots = IfcFiles.Read(SmallFile, out string schema);
 
             Assert.Equal("IFC4", schema);
             Assert.Equal(
@@ -60,7 +51,7 @@ namespace Tests
         [Fact]
         public void SupertypesSplitTheRecordInSchemaOrder()
         {
-            List<StepEntity> roots = Read(SmallFile, out string schema);
+            List<StepEntity> roots = IfcFiles.Read(SmallFile, out string schema);
 
             IfcBuilding building = roots.OfType<IfcBuilding>().Single();
             Assert.Equal("Head office", building.LongName.Value.Value);
@@ -92,7 +83,7 @@ namespace Tests
         [Fact]
         public void SelectValuesBecomeValueStructs()
         {
-            List<StepEntity> roots = Read(SmallFile, out string schema);
+            List<StepEntity> roots = IfcFiles.Read(SmallFile, out string schema);
 
             IfcPropertySet set = roots.OfType<IfcPropertySet>().Single();
             IfcPropertySingleValue[] values = set.HasProperties.Cast<IfcPropertySingleValue>().ToArray();
@@ -127,30 +118,18 @@ namespace Tests
                 "#1=IFCCOVERING('4YvctVUKr0kugbFTf53O9L',$,'Ceiling',$,$,$,$,.MEMBRANE.);",
                 "ENDSEC;",
                 "END-ISO-10303-21;"));
-            List<string> messages = new List<string>();
-            ProgressChangedEventHandler handler = (sender, e) =>
-            {
-                if (e.UserState is string message && message.Contains("IfcCovering"))
-                {
-                    lock (messages)
-                    {
-                        messages.Add(message);
-                    }
-                }
-            };
-            StepFormatDocument.ProgressEvent += handler;
             try
             {
-                List<StepEntity> roots = Read(path, out string schema);
+                List<StepEntity> roots = null;
+                List<string> messages = IfcFiles.MessagesDuring(() => roots = IfcFiles.Read(path, out string schema));
 
                 IfcCovering covering = Assert.IsType<IfcCovering>(Assert.Single(roots));
                 Assert.Null(covering.Name);
                 Assert.Null(covering.PredefinedType);
-                Assert.Contains(messages, m => m.StartsWith("ERROR: ") && m.Contains("9") && m.Contains("8"));
+                Assert.Contains(messages, m => m.Contains("IfcCovering") && m.StartsWith("ERROR: ") && m.Contains("9") && m.Contains("8"));
             }
             finally
             {
-                StepFormatDocument.ProgressEvent -= handler;
                 File.Delete(path);
             }
         }
