@@ -165,6 +165,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ValueTheReaderCannotBuildFailsTheRead()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, File.ReadAllText(SmallFile).Replace("IFCIDENTIFIER('C-200')", "IFCCOMPLEXNUMBER((1.,2.))"));
+                List<StepEntity> roots = new List<StepEntity>();
+                string schema = string.Empty;
+                List<string> messages = IfcFiles.MessagesDuring(
+                    () => Assert.False(StepImport.ReadStepFile(path, roots, StepImport.StepFileType.IFC, ref schema)));
+
+                Assert.Contains(messages, m => m.Contains(new NotSupportedException().Message));
+                Assert.Empty(roots);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void FileOfAnUnknownSchemaIsRefused()
         {
             string path = Path.GetTempFileName();

@@ -898,7 +898,7 @@ namespace BrivoRix.BIMReview.Interop.IFC
 
                 }
 
-                document.Read(filename, entityList);
+                read = document.Read(filename, entityList);
             }
             catch (Exception ex)
             {

@@ -10,8 +10,8 @@ using BrivoRix.BIMReview.Interop.IFC.IFC2X3;
 namespace IfcExample
 {
     /// <summary>
-    /// Reads an IFC file, lists its root entities by type and, given a second path, writes them
-    /// as an IFC2X3 file: mono IfcExample.exe in.ifc [out.ifc]; a .dae or .kml file is loaded,
+    /// Reads an IFC file, lists its root entities by type and, given a second path, writes an
+    /// IFC2X3 file's entities back: mono IfcExample.exe in.ifc [out.ifc]; a .dae or .kml file is loaded,
     /// listed and saved instead.
     /// </summary>
     public static class Program
@@ -39,7 +39,11 @@ namespace IfcExample
             string schema = string.Empty;
             try
             {
-                StepImport.ReadStepFile(args[0], roots, StepImport.StepFileType.IFC, ref schema);
+                if (!StepImport.ReadStepFile(args[0], roots, StepImport.StepFileType.IFC, ref schema))
+                {
+                    Console.Error.WriteLine("{0} could not be read.", args[0]);
+                    return 1;
+                }
             }
             catch (NotSupportedException)
             {
@@ -52,6 +56,12 @@ namespace IfcExample
             foreach (var group in roots.GroupBy(e => e.GetType().Name).OrderBy(g => g.Key))
             {
                 Console.WriteLine("  {0}: {1}", group.Key, group.Count());
+            }
+
+            if (args.Length == 2 && !schema.Contains("IFC2X3"))
+            {
+                Console.Error.WriteLine("Not written: only IFC2X3 files can be written, this file is {0}.", schema);
+                return 1;
             }
 
             if (args.Length == 2)
