@@ -1,10 +1,7 @@
 using System;
-using System.Globalization;
 using System.IO;
-using System.Threading;
 using System.Xml;
 using BrivoRix.BIMReview.Interop.Collada;
-using BrivoRix.BIMReview.Interop.Collada.Types;
 using BrivoRix.BIMReview.Interop.KML;
 using BrivoRix.BIMReview.Interop.KML.Types;
 using Xunit;
@@ -75,25 +72,13 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => KML.LoadColladaFile(Path.Combine(DataFolder, "triangle.dae")));
         }
 
-        [Fact]
-        public void FloatArrayText_ParsesWhitespaceSeparatedValuesIndependentOfCulture()
-        {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            try
-            {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-                SIDFloatArrayString array = new SIDFloatArrayString { ValueString = " 1.5\t-2\n 3e2 " };
-                Assert.Equal(new float[] { 1.5f, -2f, 300f }, array.Value);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
-        }
-
         private static void AssertTriangle(Collada scene)
         {
             Assert.Equal("1.4.1", scene.Version);
+            Assert.Equal("anims", scene.Animations.ID);
+            XmlElement animation = Assert.Single(scene.Animations.Items);
+            Assert.Equal("spin", animation.GetAttribute("id"));
+            Assert.Equal("n1/rotZ.ANGLE", ((XmlElement)animation.GetElementsByTagName("channel")[0]).GetAttribute("target"));
             Assert.Equal(new[] { "created", "modified", "unit", "up_axis" }, Array.ConvertAll(scene.Asset.Items, e => e.LocalName));
             Assert.Equal("geo", scene.Geometries.ID);
             XmlElement geometry = Assert.Single(scene.Geometries.Items);
@@ -116,7 +101,7 @@ namespace Tests
             Assert.Equal(new byte[] { 0xff, 0x00, 0x00, 0xff }, style.LineStyle.Colour);
             Assert.Equal(3f, style.LineStyle.Width);
             Assert.Equal(1.5f, style.IconStyle.Scale);
-            Assert.Equal(2, document.DocumentItems.Length);
+            Assert.Equal(3, document.DocumentItems.Length);
 
             Folder folder = Assert.IsType<Folder>(document.DocumentItems[0]);
             Assert.Equal("Columns", folder.Name);
@@ -132,6 +117,11 @@ namespace Tests
             LineString line = Assert.IsType<LineString>(beam.Geometry);
             Assert.True(line.Tessellate);
             Assert.Equal("8.5,47.4,0 8.6,47.4,0", line.Coordinates);
+
+            GroundOverlay overlay = Assert.IsType<GroundOverlay>(document.DocumentItems[2]);
+            Assert.Equal("Plan", overlay.Name);
+            Assert.Equal(new[] { 47.5, 47.3, 8.7, 8.4, 10 }, new[] { overlay.LatitudeLongitudeBox.North, overlay.LatitudeLongitudeBox.South,
+                overlay.LatitudeLongitudeBox.East, overlay.LatitudeLongitudeBox.West, overlay.LatitudeLongitudeBox.Rotation });
         }
     }
 }

@@ -62,7 +62,7 @@ namespace IfcExample
             Console.WriteLine("COLLADA {0}", scene.Version);
             PrintElement("asset", scene.Asset?.Items);
             PrintElement("library_animation_clips", scene.AnimationClips?.Items);
-            PrintElement("library_animation", scene.Animations?.Items);
+            PrintElement("library_animations", scene.Animations?.Items);
             PrintElement("library_cameras", scene.Cameras?.Items);
             PrintElement("library_controllers", scene.Controllers?.Items);
             PrintElement("library_formulas", scene.Formulae?.Items);

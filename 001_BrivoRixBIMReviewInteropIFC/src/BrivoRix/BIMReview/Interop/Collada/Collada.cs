@@ -31,7 +31,7 @@ namespace BrivoRix.BIMReview.Interop.Collada
         [System.Xml.Serialization.XmlElement(ElementName="library_animation_clips")]
         public Core.Animation.LibraryAnimationClips AnimationClips;
         
-        [System.Xml.Serialization.XmlElement(ElementName="library_animation")]
+        [System.Xml.Serialization.XmlElement(ElementName="library_animations")]
         public Core.Animation.LibraryAnimations Animations;
         
         [System.Xml.Serialization.XmlElement(ElementName="library_cameras")]

@@ -1053,6 +1053,7 @@ namespace BrivoRix.BIMReview.Interop.KML.Types
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "LatLonBox")]
         public LatitudeLongitudeBox LatitudeLongitudeBox
         {
             get

@@ -1,7 +1,7 @@
 namespace BrivoRix.BIMReview.Interop.Collada.Core.Animation
 {
     /// <summary>
-    /// The &lt;library_animation&gt; element: a library of animations.
+    /// The &lt;library_animations&gt; element: a library of animations.
     /// </summary>
     [System.Serializable()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
