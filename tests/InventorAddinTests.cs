@@ -51,11 +51,11 @@ namespace Tests
             AssemblyDocument brackets = Assembly("Brackets.iam");
             AssemblyDocument motor = Assembly("Motor.iam", new Property("BOUGHT-OUT", "YES"));
             Place(frame, beam, Style(200, 40, 30, 0.5), 5.0);
-            Place(frame, brackets, null, 0.0);
-            Place(brackets, Part("Bracket.ipt", Tetrahedron()), null, 0.0);
-            Place(frame, motor, Style(30, 60, 200, 1.0), 0.0);
+            Place(frame, brackets, null, 7.0);
+            Place(brackets, Part("Bracket.ipt", Tetrahedron()), null, 3.0);
+            Place(frame, motor, Style(30, 60, 200, 1.0), 20.0);
             Place(motor, Part("Housing.ipt", Tetrahedron()), null, 0.0);
-            Place(motor, Part("Shaft.ipt", Tetrahedron()), null, 0.0);
+            Place(motor, Part("Shaft.ipt", Tetrahedron()), null, 4.0);
 
             StruWalkerModel model = Export(frame).Models.Single();
 
@@ -77,12 +77,16 @@ namespace Tests
             Assert.Equal(2.5, Attribute<Mass>(beamEntity, "Mass").Kilograms);
             Assert.DoesNotContain(beamEntity.Attributes.Keys, definition => definition.Name == "Thumbnail");
 
-            // The bought-out motor is one entity holding both of its parts' facets.
+            // A part inside a sub-assembly is placed by its own placement and the sub-assembly's.
+            Assert.Equal(10.0, model.Entities[1].Transformation[3, 0]);
+
+            // The bought-out motor is one entity holding both of its parts' facets, moved to their places.
             Entity motorEntity = model.Entities[2];
             FacetedSolid motorSolid = (FacetedSolid)motorEntity.Body.Solid;
             Assert.Equal(8, motorSolid.Vertices.Count);
             Assert.Equal(8, motorSolid.Faces.Count);
             Assert.Equal(new[] { 4, 6, 5 }, motorSolid.Faces[4].Indices);
+            Assert.Equal(new[] { 20.0, 22, 20, 20, 24, 26, 24, 24 }, motorSolid.Vertices.Select(vertex => vertex.X));
             Assert.Equal(System.Drawing.Color.FromArgb(255, 30, 60, 200), motorEntity.Colour);
             Assert.Equal("YES", Attribute<string>(motorEntity, "BOUGHT-OUT"));
             Assert.Contains(motorEntity, top.Entities);

@@ -227,6 +227,8 @@ namespace InventorHost
                 {
                     FacetedSolid solid = (FacetedSolid)entity.Body.Solid;
                     Console.WriteLine("  Entity: " + solid.Vertices.Count + " vertices, " + solid.Faces.Count + " facets, colour " + entity.Colour.R + "," + entity.Colour.G + "," + entity.Colour.B + " alpha " + entity.Colour.A
+                        + ", vertices from " + solid.Vertices.Min(v => v.X) + "," + solid.Vertices.Min(v => v.Y) + "," + solid.Vertices.Min(v => v.Z)
+                        + " to " + solid.Vertices.Max(v => v.X) + "," + solid.Vertices.Max(v => v.Y) + "," + solid.Vertices.Max(v => v.Z)
                         + ", moved by " + entity.Transformation[3, 0] + "," + entity.Transformation[3, 1] + "," + entity.Transformation[3, 2] + "; " + Attributes(entity.Attributes));
                 }
             }

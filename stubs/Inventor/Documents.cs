@@ -182,28 +182,38 @@ namespace Inventor
         }
 
         /// <summary>
-        /// The occurrences inside a placed assembly; empty for a part. (The host gives them placed in
-        /// the top assembly; this stand-in gives the sub-assembly's own occurrences.)
+        /// The occurrences inside a placed assembly, placed in the top assembly: each carries its own
+        /// placement times this occurrence's; empty for a part.
         /// </summary>
         public ComponentOccurrences SubOccurrences
         {
             get
             {
+                ComponentOccurrences placed = new ComponentOccurrences();
                 AssemblyComponentDefinition assembly = this.Definition as AssemblyComponentDefinition;
-                return assembly != null ? assembly.Occurrences : new ComponentOccurrences();
+                foreach (ComponentOccurrence occurrence in assembly != null ? assembly.Occurrences : placed)
+                {
+                    StyleSourceTypeEnum source;
+                    RenderStyle style = occurrence.GetRenderStyle(out source);
+                    ComponentOccurrence proxy = new ComponentOccurrence { Name = occurrence.Name, Definition = occurrence.Definition };
+                    proxy.Transformation = Matrix.Product(this.Transformation, occurrence.Transformation);
+                    proxy.SetRenderStyle(source, style);
+                    placed.Add(proxy);
+                }
+                return placed;
             }
         }
 
         /// <summary>
-        /// The bodies of a placed part; empty for an assembly. (The host gives them in assembly
-        /// space; this stand-in gives the part's own bodies.)
+        /// The bodies of a placed part in assembly space, that is with their facets moved by the
+        /// occurrence's placement; empty for an assembly. (Only the facets are carried over.)
         /// </summary>
         public List<SurfaceBody> SurfaceBodies
         {
             get
             {
                 PartComponentDefinition part = this.Definition as PartComponentDefinition;
-                return part != null ? part.SurfaceBodies : new List<SurfaceBody>();
+                return part != null ? part.SurfaceBodies.ConvertAll(body => body.Placed(this.Transformation)) : new List<SurfaceBody>();
             }
         }
 

@@ -51,6 +51,41 @@ namespace Inventor
         {
             this.mData = (double[])MatrixData.Clone();
         }
+
+        /// <summary>
+        /// The placement first by inner, then by outer; a null matrix counts as the identity.
+        /// </summary>
+        internal static Matrix Product(Matrix outer, Matrix inner)
+        {
+            double[] a = (outer ?? new Matrix()).mData;
+            double[] b = (inner ?? new Matrix()).mData;
+            double[] product = new double[16];
+            for (int i = 0; i < 16; i++)
+            {
+                for (int k = 0; k < 4; k++)
+                {
+                    product[i] += a[i / 4 * 4 + k] * b[k * 4 + i % 4];
+                }
+            }
+            Matrix result = new Matrix();
+            result.PutMatrixData(ref product);
+            return result;
+        }
+
+        /// <summary>
+        /// The x, y, z triples moved by the matrix; with asPoints false only rotated, as for normals.
+        /// </summary>
+        internal double[] Apply(double[] triples, bool asPoints)
+        {
+            double[] result = new double[triples.Length];
+            for (int i = 0; i < triples.Length; i++)
+            {
+                int row = i % 3 * 4;
+                int start = i - i % 3;
+                result[i] = this.mData[row] * triples[start] + this.mData[row + 1] * triples[start + 1] + this.mData[row + 2] * triples[start + 2] + (asPoints ? this.mData[row + 3] : 0);
+            }
+            return result;
+        }
     }
 
     /// <summary>
@@ -125,6 +160,20 @@ namespace Inventor
             VertexIndices = facets.Item3;
             NormalCount = NormalVectors.Length / 3;
             VertexCount = VertexCoordinates.Length / 3;
+        }
+
+        /// <summary>
+        /// A body holding this body's facets moved by the placement (a null one leaves them in place).
+        /// </summary>
+        internal SurfaceBody Placed(Matrix placement)
+        {
+            Matrix matrix = placement ?? new Matrix();
+            SurfaceBody placed = new SurfaceBody();
+            foreach (KeyValuePair<double, Tuple<double[], double[], int[]>> facets in this.mFacets)
+            {
+                placed.PutExistingFacets(facets.Key, matrix.Apply(facets.Value.Item1, false), matrix.Apply(facets.Value.Item2, true), facets.Value.Item3);
+            }
+            return placed;
         }
 
         /// <summary>
