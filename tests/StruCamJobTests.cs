@@ -83,7 +83,9 @@ namespace Tests
 
         /// <summary>
         /// Two CAM files listed in cam.lst, written in the version the par file gives (0: none
-        /// given, so the piece's own 3.0), read back with their header and holes.
+        /// given, so the piece's own 3.0), read back with their header and holes; with three
+        /// hand-written ones (data/strucam: a "w" hole pair, an RSA with unequal web mitres, a
+        /// version 21 scribe contour). Post-processing the output again gives the same files.
         /// </summary>
         [Theory]
         [InlineData(15)]
@@ -101,7 +103,12 @@ namespace Tests
             {
                 new CamWriter(piece).Write(Path.Combine(camFolder, piece.Mark + ".cam"), 30);
             }
-            WriteFile("cam/cam.lst", "B1", "P1.cam");
+            string[] handWritten = { "W1", "A1", "S1" };
+            foreach (string mark in handWritten)
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "strucam", mark + ".cam"), Path.Combine(camFolder, mark + ".cam"));
+            }
+            WriteFile("cam/cam.lst", "B1", "P1.cam", "W1", "A1", "S1");
             string parFile = WriteFile("job.par", version == 0 ? "* no version" : "%VERSION " + version);
             WriteFile("par/model.par", "%CONTRACT = C200 *");
             string outFolder = Path.Combine(mFolder, "out");
@@ -128,6 +135,24 @@ namespace Tests
                     Assert.Equal(piece.HoleList[i].Y, back.HoleList[i].Y, back.Version < 30 ? 0.5 : 1e-6);
                     Assert.Equal(18, back.HoleList[i].Diameter);
                 }
+            }
+            foreach (string mark in handWritten)
+            {
+                Piece read = ReadCam(Path.Combine(camFolder, mark + ".cam"));
+                Piece back = ReadCam(Path.Combine(outFolder, mark + ".cam"));
+                Assert.Equal(read.HoleList.Select(h => h.X), back.HoleList.Select(h => h.X));
+                Assert.Equal(read.WebMitres, back.WebMitres);
+                Assert.Equal(mark == "S1" && back.Version >= 21 ? 4 : 0, back.Fittings.Sum(f => f.Contours.Sum(c => c.GetTessellatedPoints().Count)));
+            }
+
+            string againFolder = Path.Combine(mFolder, "again");
+            File.Copy(Path.Combine(camFolder, "cam.lst"), Path.Combine(outFolder, "cam.lst"));
+            Interface again = new Interface();
+            Assert.Equal(0, again.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = againFolder, CamFileLocation = outFolder, ParFileName = parFile }, AppDomain.CurrentDomain.BaseDirectory));
+            foreach (string mark in new[] { "B1", "P1" }.Concat(handWritten))
+            {
+                // The first line holds the time of writing.
+                Assert.Equal(File.ReadAllLines(Path.Combine(outFolder, mark + ".cam")).Skip(1), File.ReadAllLines(Path.Combine(againFolder, mark + ".cam")).Skip(1));
             }
         }
 
@@ -339,7 +364,7 @@ namespace Tests
         /// <summary>
         /// Errors end with a non-zero result and the error in the log: no par file given, a par
         /// file that is not there, a CAM list that is not there, and a CAM file that cannot be
-        /// read (the other listed file is still written).
+        /// read (the other listed file is still written). Missing data files only warn.
         /// </summary>
         [Fact]
         public void ErrorPaths_NoParFileAndUnreadableCamFile()
@@ -365,6 +390,12 @@ namespace Tests
             ObjectOptions objectOptions = new ObjectOptions { ModelName = Path.Combine(mFolder, "nomodel"), OutputDirectory = outFolder, ParObject = new ParData(parFile) };
             Assert.Equal(1, noList.Process(objectOptions));
             Assert.Equal(ErrorLog.ErrorLevel.Error, noList.ErrorLogs.Single().Level);
+
+            Interface noData = new Interface();
+            string noDataOut = Path.Combine(mFolder, "out_nodata");
+            Assert.Equal(0, noData.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = noDataOut, CamFileLocation = Path.Combine(camFolder, "B1.cam"), ParFileName = parFile }, mFolder));
+            Assert.Equal(3, noData.ErrorLogs.Count(log => log.Level == ErrorLog.ErrorLevel.Warning));
+            Assert.True(File.Exists(Path.Combine(noDataOut, "B1.cam")));
 
             Interface badCam = new Interface();
             Assert.Equal(1, badCam.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = parFile }, installation));

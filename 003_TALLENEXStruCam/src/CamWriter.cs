@@ -180,15 +180,15 @@ namespace TALLENEX.StruCam
                 // The writer uses the default encoding and overwrites any existing file of that
                 // name.
                 StreamWriter camFile = new StreamWriter(outputFile);
-                // Write the file
-                WriteHeader(camFile, mPiece, versionNumber);
-                // The header is written before the web mitres are swapped, so RSA pieces carry the
-                // unswapped mitres in the header.
+                // The web mitres of RSA pieces are swapped back before the header is written, as
+                // the reader swaps them on input.
                 bool reverse = (mPiece.PieceSection.Shape == "RSA") ? true : false;
                 if (mPiece.PieceSection.Shape == "RSA")
                 {
                     mPiece.SwapWebMitres();
                 }
+                // Write the file
+                WriteHeader(camFile, mPiece, versionNumber);
                 // Holes are reversed for RSA pieces after the header but before the holes are
                 // written, so hole output sees the reversed order.
                 if (reverse) mPiece.HolesReverse();
@@ -861,7 +861,10 @@ namespace TALLENEX.StruCam
             currentPiece.HoleList.AddVirtualHoles();
             currentPiece.HoleList.Sort();
             outputFile.WriteLine("* No. of lines of drill data");
-            int numHoles = currentPiece.HoleList.Count;
+            // One "w" line stands for both holes of a pair about the centre line, so the positive
+            // partner that the reader adds for it is not written again.
+            List<Hole> holes = currentPiece.HoleList.FindAll(hole => hole.HoleRef != HoleReference.CentreLinePositiveDirection || hole.SlotId != -1);
+            int numHoles = holes.Count;
             outputFile.WriteLine(Format.IntToString(numHoles, 5, ' '));
             if (numHoles > 0)
             {
@@ -876,7 +879,7 @@ namespace TALLENEX.StruCam
                 outputFile.WriteLine(line);
 
                 for (int i = 0; i < numHoles; i++)
-                    WriteHole(outputFile, currentPiece.HoleList[i], versionNumber, numberOfDecimalPlaces, xOffset);
+                    WriteHole(outputFile, holes[i], versionNumber, numberOfDecimalPlaces, xOffset);
             }
         }
 

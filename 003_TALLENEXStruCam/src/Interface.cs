@@ -110,17 +110,17 @@ namespace TALLENEX.StruCam
             objectOptions.StdFlats = new StandardFlats(installationDirectory);
             if (!objectOptions.StdFlats.Read())
             {
-                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UNABLETOLOADFLATS, dataDirectory));
+                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UNABLETOLOADFLATS, dataDirectory, string.Empty));
             }
             objectOptions.Catalog = new StocksizeCatalog();
             if (!objectOptions.Catalog.Load(Path.Combine(dataDirectory, CATALOGFILENAME)))
             {
-                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UnableToLoadCatalogue, CATALOGFILENAME));
+                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UnableToLoadCatalogue, CATALOGFILENAME, string.Empty));
             }
             objectOptions.CounterSunk = new CounterSunkGeometry();
             if (!objectOptions.CounterSunk.Load(Path.Combine(dataDirectory, COUNTERSUNKFILENAME)))
             {
-                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UnableToLoadCatalogue, COUNTERSUNKFILENAME));
+                AddLog(string.Empty, ErrorLog.ErrorLevel.Warning, string.Format(GeneralStrings.UnableToLoadCatalogue, COUNTERSUNKFILENAME, string.Empty));
             }
             return Process(objectOptions);
         }

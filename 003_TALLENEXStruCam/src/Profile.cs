@@ -222,6 +222,7 @@ namespace TALLENEX.StruCam
         {
             mProfilePointsList = new List<ProfilePoint>();
             mPiece = contour.Piece;
+            mFace = contour.Face;
 
             // Get points (DeepCopy)
             List<Vector2> pointList = contour.GetTessellatedPoints();

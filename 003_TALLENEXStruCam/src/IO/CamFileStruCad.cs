@@ -748,6 +748,9 @@ namespace TALLENEX.StruCam.IO
         private void ProcessHolesV12(Piece currentPiece)
         {
             int fileIndex = FindStruCadBlock("X-ABS", 0);
+            // A piece without holes has no drill heading, as in the pre-30 layout.
+            if (fileIndex < 0)
+                return;
 
             int numberOfholes = mCamFile.WordGetInteger(fileIndex - 1, 0);
 
