@@ -191,7 +191,7 @@ namespace Inventor
             {
                 ComponentOccurrences placed = new ComponentOccurrences();
                 AssemblyComponentDefinition assembly = this.Definition as AssemblyComponentDefinition;
-                foreach (ComponentOccurrence occurrence in assembly != null ? assembly.Occurrences : placed)
+                foreach (ComponentOccurrence occurrence in assembly != null ? assembly.Occurrences : new ComponentOccurrences())
                 {
                     StyleSourceTypeEnum source;
                     RenderStyle style = occurrence.GetRenderStyle(out source);
