@@ -5,6 +5,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
     /// </summary>
     public enum IfcQuantityRoundOffBasisEnum
     {
-        ROUNDTOCLOSEST, ROUNDTUP, ROUNDTDOWN, NONE
+        ROUNDTOCLOSEST, ROUNDTUP, ROUNDTDOWN, NONE,
+        ROUNDUP = ROUNDTUP, ROUNDDOWN = ROUNDTDOWN
     }
 }
