@@ -97,8 +97,8 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
                 LocationOfInteraction = document.ParseEntity<IfcSpatialStructureElement>(args[6]);
                 // The actors are read before the space programs, and Related comes before Relating
                 // in each pair; the property order differs from the record order.
-                RelatingActor = document.ParseEntity<IfcActor>(args[7]);
-                RelatedActor = document.ParseEntity<IfcActor>(args[8]);
+                RelatedActor = document.ParseEntity<IfcActor>(args[7]);
+                RelatingActor = document.ParseEntity<IfcActor>(args[8]);
                 RelatedSpaceProgram = document.ParseEntity<IfcSpaceProgram>(args[9]);
                 RelatingSpaceProgram = document.ParseEntity<IfcSpaceProgram>(args[10]);
             }
