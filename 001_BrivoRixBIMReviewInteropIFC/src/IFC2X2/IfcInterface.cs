@@ -589,7 +589,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
 			if (this.CheckNumberParameters(document, "IfcCurveStyle", 4, args)) 
 			{
 			    base.InitFromDocumentText(document);
-				this.Name = document.ParseValue<IfcLabel>(args[0]);
+				this.Name = document.ParseNullableValue<IfcLabel>(args[0]).GetValueOrDefault();
 				// Each of the three style slots after the name is a select, so its concrete type
 				// is decided by the referenced entity.
 				this.CurveFont = document.ParseSelectType<IfcCurveFontOrScaledCurveFontSelect>(args[1]);
