@@ -38,7 +38,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
         /// 
         /// X-distance of the centre of gravity.
         /// 
-        public IfcPositiveLengthMeasure CentreOfGravityInX { get; set; }
+        public IfcPositiveLengthMeasure? CentreOfGravityInX { get; set; }
 
         /// 
         /// Y-distance of the centre of gravity.
@@ -67,9 +67,9 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
                 FilletRadius = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[6]);
                 EdgeRadius = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[7]);
                 LegSlope = document.ParseNullableValue<IfcPlaneAngleMeasure>(args[8]);
-                // CentreOfGravityInX is parsed as required while the Y distance is optional; keep
+                // CentreOfGravityInX and the Y distance are both optional; keep
                 // the two parse calls matched to the property types.
-                CentreOfGravityInX = document.ParseValue<IfcPositiveLengthMeasure>(args[9]);
+                CentreOfGravityInX = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[9]);
                 CentreOfGravityInY = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[10]);
             }
         }
