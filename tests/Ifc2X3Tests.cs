@@ -109,7 +109,8 @@ namespace Tests
         public void WrittenFileReadsBackToTheSameEntities()
         {
             string first = Path.GetTempFileName();
-            string second = Path.GetTempFileName();
+            // A quote in the file name goes into the header's FILE_NAME and must not end that string.
+            string second = Path.Combine(Path.GetTempPath(), "Jane's copy " + Guid.NewGuid().ToString("N") + ".ifc");
             try
             {
                 List<StepEntity> entities = Reachable(IfcFiles.Read(SmallFile, out _));
@@ -122,6 +123,7 @@ namespace Tests
                 Assert.Equal(entities.Select(e => e.GetType()), again.Select(e => e.GetType()));
                 new IFC2X3Document().WriteFile(second, again);
                 Assert.Equal(DataSection(first), DataSection(second));
+                Assert.Equal(roots.Count, IfcFiles.Read(second, out _).Count);
 
                 // A quote inside a string, reals and a select value are written as STEP text and survive.
                 Assert.Equal("Jane's building", Single<IfcBuilding>(roots).Name.Value.Value);

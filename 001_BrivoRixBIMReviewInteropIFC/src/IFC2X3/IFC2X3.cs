@@ -130,9 +130,9 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3 {
 			const string originating = "BIMReview";
 			const string authorization = "None";
 			// DateTime.Now is formatted with the current culture, so the time stamp text differs
-			// between machines. A quote in the file name is not escaped and ends the string field
-			// early.
-			string name = string.Format("'{0}', '{1}', ('{2}'), ('{3}'), '{4}', '{5}', '{6}'", path, DateTime.Now, author, organization, preprocessor, originating, authorization);
+			// between machines. A quote in the file name is doubled so it stays inside the string
+			// field.
+			string name = string.Format("'{0}', '{1}', ('{2}'), ('{3}'), '{4}', '{5}', '{6}'", path.Replace("'", "''"), DateTime.Now, author, organization, preprocessor, originating, authorization);
 			writer.WriteLine("FILE_DESCRIPTION ({0});", description);
 			writer.WriteLine("FILE_NAME ({0});", name);
 			writer.WriteLine("FILE_SCHEMA (('IFC2X3'));");
