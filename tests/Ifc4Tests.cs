@@ -10,8 +10,8 @@ namespace Tests
 {
     /// <summary>
     /// Reading IFC4 files through StepImport and IFC2X4Document, on the small hand-made file
-    /// data/ifc/small_ifc4.ifc (site, building, an opening and a covering placed in it, and a
-    /// property set whose values are select values of several defined types).
+    /// data/ifc/small_ifc4.ifc (site, building, an opening and a covering placed in it, a door
+    /// type and a property set whose values are select values of several defined types).
     /// </summary>
     public class Ifc4Tests
     {
@@ -24,7 +24,7 @@ namespace Tests
 
             Assert.Equal("IFC4", schema);
             Assert.Equal(
-                new[] { "IfcBuilding", "IfcCovering", "IfcOpeningElement", "IfcPropertySet", "IfcRelAggregates", "IfcRelContainedInSpatialStructure", "IfcRelDefinesByProperties", "IfcSite" },
+                new[] { "IfcBuilding", "IfcCovering", "IfcDoorType", "IfcOpeningElement", "IfcPropertySet", "IfcRelAggregates", "IfcRelContainedInSpatialStructure", "IfcRelDefinesByProperties", "IfcSite" },
                 roots.Select(e => e.GetType().Name).OrderBy(n => n, StringComparer.Ordinal));
 
             IfcBuilding building = roots.OfType<IfcBuilding>().Single();
@@ -69,6 +69,13 @@ namespace Tests
             IfcCovering covering = roots.OfType<IfcCovering>().Single();
             Assert.Equal("Ceiling", covering.Name.Value.Value);
             Assert.Equal(IfcCoveringTypeEnum.MEMBRANE, covering.PredefinedType);
+
+            // IfcDoorType has thirteen fields: nine for IfcBuildingElementType, then its own four.
+            IfcDoorType doorType = roots.OfType<IfcDoorType>().Single();
+            Assert.Equal("DT1", doorType.Tag.Value.Value);
+            Assert.Equal(IfcDoorTypeEnum.GATE, doorType.PredefinedType);
+            Assert.Equal(IfcDoorTypeOperationEnum.SINGLE_SWING_RIGHT, doorType.OperationType);
+            Assert.False(doorType.ParameterTakesPrecedence);
 
             IfcRelContainedInSpatialStructure contained = roots.OfType<IfcRelContainedInSpatialStructure>().Single();
             Assert.Same(building, contained.RelatingStructure);

@@ -6,9 +6,9 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4 {
 		public bool? ParameterTakesPrecedence { get; set; }
 
 		internal override void InitFromDocumentText(StepFormatDocument document, params string[] args) {
-			// Twelve fields, nine of them for the element-type base, one more than the door's
+			// Thirteen fields, nine of them for the element-type base, one more than the door's
 			// eight.
-			if (CheckNumberParameters(document, "IfcDoorType", 12, args)) {
+			if (CheckNumberParameters(document, "IfcDoorType", 13, args)) {
 				base.InitFromDocumentText(document, args[0], args[1], args[2], args[3], args[4], args[5], args[6], args[7], args[8]);
 				PredefinedType = document.ParseEnum<IfcDoorTypeEnum>(args[9]);
 				OperationType = document.ParseEnum<IfcDoorTypeOperationEnum>(args[10]);
