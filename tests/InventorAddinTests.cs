@@ -97,6 +97,8 @@ namespace Tests
         {
             PartDocument part = Part("Bracket.ipt", Tetrahedron());
             part.ComponentDefinition.SurfaceBodies.Add(Tetrahedron());
+            // A body that the host has not faceted yet gives no entity.
+            part.ComponentDefinition.SurfaceBodies.Add(new SurfaceBody());
 
             StruWalkerModel model = Export(part).Models.Single();
 

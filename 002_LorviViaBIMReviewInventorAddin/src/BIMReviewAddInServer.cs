@@ -559,6 +559,11 @@ namespace LorviVia.BIMReview.InventorAddin
                 double[] existingTolerances = new double[0];
                 inventorBody.GetExistingFacetTolerances(out numberOfTolerances, out existingTolerances);
 
+                if (existingTolerances == null || existingTolerances.Length == 0)
+                {
+                    return null;
+                }
+
                 //Get the facets for the first existing tolerance
                 inventorBody.GetExistingFacets(existingTolerances.First(), out normalsCount, out coordinatesCount, out normalVectors, out coordinates, out vertexCoordinateIndices);
 
