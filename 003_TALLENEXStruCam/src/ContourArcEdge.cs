@@ -256,6 +256,7 @@ namespace TALLENEX.StruCam
             double stAngle = Math.Atan2(mStart.Y - mCentre.Y, mStart.X - mCentre.X) * 180 / Math.PI;
             double endAngle = Math.Atan2(mEnd.Y - mCentre.Y, mEnd.X - mCentre.X) * 180 / Math.PI;
             double ptAngle = Math.Atan2(positionOnCircle.Y - mCentre.Y, positionOnCircle.X - mCentre.X) * 180 / Math.PI;
+            if (IsCircle) return positionOnCircle; // a full circle contains every position on it
             // All three angles are brought into [0, 360) before comparison.
             double _A = stAngle, _B = endAngle, _C = ptAngle;
             while (_A < 0) _A += 360;
