@@ -70,10 +70,10 @@ namespace TALLENEX.StruCam
 	      else
 	         if (numberOfDecimalPlaces > 9)
 	         {  // these are 64ths of an inch represented as 10ths, 100ths or 1000ths of an inch
-	            double workingDouble = number * StruCamConstants.MMTOINCHES;
+	            double workingDouble = number;
 	
 	            workingDouble = RoundInchToPrecision(workingDouble, numberOfDecimalPlaces);
-	            workingDouble *= StruCamConstants.MMPERINCH;
+	            workingDouble *= StruCamConstants.MMTOINCHES;
 	
 	            // For example, 16 places gives F4.
 	            int length = numberOfDecimalPlaces / 4;
