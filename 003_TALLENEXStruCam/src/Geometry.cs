@@ -1025,8 +1025,8 @@ namespace TALLENEX.StruCam
             // last point.
             if (totalNumber > 3)
             {
-                // For example, with 8 points mid is 5, which stays below the last index 7.
-                int mid = (totalNumber / 2) + 1; // calculate a mid point
+                // For example, with 8 points mid is 4, which stays below the last index 7.
+                int mid = totalNumber / 2; // calculate a mid point
                 double xcentre, ycentre, radius;
                 bool success = Geometry.CreateCircleFromThreePoints(points[0].Pos, points[mid].Pos, points[totalNumber - 1].Pos, out xcentre, out ycentre, out radius);
                 if (success)
