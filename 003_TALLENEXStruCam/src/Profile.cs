@@ -143,6 +143,7 @@ namespace TALLENEX.StruCam
                     double edgeLeft, edgeBottom, edgeRight, edgeTop;
 
                     GetProfileBounds(out edgeLeft, out edgeBottom, out edgeRight, out edgeTop);
+                    bool[] shifted = new bool[cPointList.Count];
 
                     for (int ii = 0; ii < ProfilePoints.Count; ii++)
                     {
@@ -168,10 +169,18 @@ namespace TALLENEX.StruCam
                                 }
 
                                 // The bevel belongs to the edge that starts at this point, so both
-                                // of its end points shift by the same dx. The last point wraps
-                                // around to point 0.
-                                cPointList[ii].X = cPointList[ii].X + dx;
-                                cPointList[nextIndex].X = cPointList[nextIndex].X + dx;
+                                // of its end points shift by the same dx, unless a neighbouring bevel
+                                // has already moved one of them. The last point wraps around to point 0.
+                                if (!shifted[ii])
+                                {
+                                    cPointList[ii].X = cPointList[ii].X + dx;
+                                    shifted[ii] = true;
+                                }
+                                if (!shifted[nextIndex])
+                                {
+                                    cPointList[nextIndex].X = cPointList[nextIndex].X + dx;
+                                    shifted[nextIndex] = true;
+                                }
                             }
                         }
                     }
