@@ -1179,7 +1179,7 @@ namespace TALLENEX.StruCam
             {
                 angle += 2 * Math.PI;
             }
-            angle *= 180.0 / Math.PI; // convert to degrees
+            angle *= StruCamConstants.RADIANSTODEGREES; // convert to degrees
             return angle;
         }
     }

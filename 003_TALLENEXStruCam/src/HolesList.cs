@@ -291,7 +291,7 @@ namespace TALLENEX.StruCam
                 {
                     // Converts SlotAngle from degrees to radians (pi / 180); a 90 degree slot of
                     // length 50 starting at (10, 0) ends at (10, 50).
-                    var ang = (0.017453292519943295769236907684886 * slot.SlotAngle);
+                    var ang = (StruCamConstants.DEGREESSTORADIANS * slot.SlotAngle);
                     var endx = slot.X + ((slot.SlotLength) * Math.Cos(ang));
                     var endy = slot.Y + ((slot.SlotLength) * Math.Sin(ang));
                     var slotFace = slot.Face;

@@ -1821,7 +1821,7 @@ namespace TALLENEX.StruCam
             double unitChanger = 1.0;
             if (!bMetricOutput)
             {
-                unitChanger = 1.00/25.4;
+                unitChanger = 1.00/StruCamConstants.MMPERINCH;
             }
 
             // An empty or null template returns an empty string before the model parameters are

@@ -152,7 +152,7 @@ namespace TALLENEX.StruCam
                             // The horizontal offset of the bevel across the unbevelled depth is
                             // (Thickness - root height) * tan(angle). For example, with a
                             // thickness of 10, a root of 2 and 45 degrees, dx is 8 * 1 = 8.
-                            double dx = (Thickness - ProfilePoints[ii].FirstBevel.Y) * Math.Tan(Math.Abs(ProfilePoints[ii].FirstBevel.X) * (Math.PI / 180));
+                            double dx = (Thickness - ProfilePoints[ii].FirstBevel.Y) * Math.Tan(Math.Abs(ProfilePoints[ii].FirstBevel.X) * StruCamConstants.DEGREESSTORADIANS);
                             if (Math.Abs(dx) > TOL)
                             {
                                 double tempX = cPointList[ii].X + dx;
