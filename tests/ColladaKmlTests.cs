@@ -72,6 +72,23 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => KML.LoadColladaFile(Path.Combine(DataFolder, "triangle.dae")));
         }
 
+        /// <summary>
+        /// Loading only reads: a file that another program holds open for reading, sharing it for
+        /// reading only (as it does a read-only file), still loads.
+        /// </summary>
+        [Fact]
+        public void Load_FileSharedForReadingOnly_Loads()
+        {
+            string dae = Path.Combine(DataFolder, "triangle.dae");
+            string kml = Path.Combine(DataFolder, "site.kml");
+            using (new FileStream(dae, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (new FileStream(kml, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                AssertTriangle(Collada.LoadColladaFile(dae));
+                AssertSite(KML.LoadColladaFile(kml));
+            }
+        }
+
         private static void AssertTriangle(Collada scene)
         {
             Assert.Equal("1.4.1", scene.Version);

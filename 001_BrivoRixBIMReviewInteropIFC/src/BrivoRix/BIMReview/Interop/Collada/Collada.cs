@@ -113,7 +113,7 @@ namespace BrivoRix.BIMReview.Interop.Collada
                 // The framework caches the serializer built by this constructor overload per type,
                 // so only the first call pays the generation cost.
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Collada));
-                using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open))
+                using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     return ser.Deserialize(stream) as Collada;
                 }

@@ -62,7 +62,7 @@ namespace BrivoRix.BIMReview.Interop.KML
                 XmlSerializer serializer = new XmlSerializer(typeof(KML));
                 // FileMode.Open throws if the file does not exist. The using block disposes the
                 // stream even when deserialization fails.
-                using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open))
+                using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     return serializer.Deserialize(stream) as KML;
                 }
