@@ -66,7 +66,7 @@ namespace Tests
 
             Assert.Equal("IFC2X3", schema);
             Assert.Equal(
-                new[] { "IfcBuilding", "IfcColumn", "IfcProject", "IfcPropertySet", "IfcRelAggregates", "IfcRelAggregates", "IfcRelContainedInSpatialStructure", "IfcRelDefinesByProperties", "IfcSite" },
+                new[] { "IfcBuilding", "IfcColumn", "IfcProject", "IfcPropertySet", "IfcRelAggregates", "IfcRelAggregates", "IfcRelContainedInSpatialStructure", "IfcRelDefinesByProperties", "IfcSite", "IfcWorkControl" },
                 roots.Select(e => e.GetType().Name).OrderBy(n => n, StringComparer.Ordinal));
 
             IfcProject project = Single<IfcProject>(roots);
@@ -114,7 +114,7 @@ namespace Tests
             try
             {
                 List<StepEntity> entities = Reachable(IfcFiles.Read(SmallFile, out _));
-                Assert.Equal(29, entities.Count);
+                Assert.Equal(31, entities.Count);
                 new IFC2X3Document().WriteFile(first, entities);
 
                 List<StepEntity> roots = IfcFiles.Read(first, out string schema);
@@ -135,6 +135,9 @@ namespace Tests
                 Assert.Contains("IFCPROPERTYSINGLEVALUE('Height',$,IFCLENGTHMEASURE(3000.5),", text);
                 Assert.Contains("=IFCGEOMETRICREPRESENTATIONCONTEXT($,'Model',3,1.E-05,", text);
                 Assert.Contains("=IFCCARTESIANPOINT((1000.,2000.,0.));", text);
+                // The work control's omitted identifier is read as unset and written back as $.
+                Assert.Null(Single<IfcWorkControl>(roots).Identifier);
+                Assert.Contains("'Work plan',$,$,$,#", text);
             }
             finally
             {

@@ -30,8 +30,10 @@ namespace Tests
             Assert.All(roots, e => Assert.Equal("BrivoRix.BIMReview.Interop.IFC.IFC2X", e.GetType().Namespace));
 
             X.IfcProject project = Single<X.IfcProject>(roots);
-            X.IfcMonetaryUnit unit = Assert.IsType<X.IfcMonetaryUnit>(Assert.Single(project.UnitsInContext.Units));
+            X.IfcMonetaryUnit unit = Assert.IsType<X.IfcMonetaryUnit>(project.UnitsInContext.Units[0]);
             Assert.Equal(X.IfcCurrencyEnum.EUR, unit.Currency);
+            X.IfcDerivedUnit derived = Assert.IsType<X.IfcDerivedUnit>(project.UnitsInContext.Units[1]);
+            Assert.Equal("MOMENTOFINERTIAUNIT", derived.UnitType.ToString());
 
             // IfcDoor -> IfcBuildingElement -> IfcElement: the tag is the eighth field.
             X.IfcDoor door = Single<X.IfcDoor>(roots);
@@ -99,6 +101,32 @@ namespace Tests
             X2.IfcPropertySet pset = Single<X2.IfcPropertySet>(roots);
             X2.IfcPropertySingleValue property = Assert.IsType<X2.IfcPropertySingleValue>(Assert.Single(pset.HasProperties));
             Assert.Equal("F90", Assert.IsType<X2.IfcLabel>(property.NominalValue).Value);
+        }
+
+        /// <summary>
+        /// Attributes the schema types wider than one subtype, and optional ones, as the records
+        /// that no root reaches hold them: a plane bounded by a polyline (IFC2x), C and T profiles
+        /// without a centre of gravity, and a surface style whose name comes first (IFC2x2).
+        /// </summary>
+        [Fact]
+        public void AttributesOfTheirSchemaTypeAndOptionalOnesRead()
+        {
+            X.IFC2XDocument ifc2x = IfcFiles.ReadDocument(new X.IFC2XDocument(), "small_ifc2x.ifc");
+            X.IfcCurveBoundedPlane plane = Assert.IsType<X.IfcCurveBoundedPlane>(ifc2x[23]);
+            Assert.Equal(4, Assert.IsType<X.IfcPolyline>(plane.OuterBoundary).Points.Length);
+            Assert.Null(plane.InnerBoundaries);
+
+            X2.IFC2X2Document ifc2x2 = IfcFiles.ReadDocument(new X2.IFC2X2Document(), "small_ifc2x2.ifc");
+            X2.IfcCShapeProfileDef c = Assert.IsType<X2.IfcCShapeProfileDef>(ifc2x2[17]);
+            Assert.Equal(15.0, c.Girth.Value.Value);
+            Assert.Null(c.CentreOfGravityInX);
+            X2.IfcTShapeProfileDef t = Assert.IsType<X2.IfcTShapeProfileDef>(ifc2x2[18]);
+            Assert.Equal(12.0, t.FlangeThickness.Value.Value);
+            Assert.Null(t.CentreOfGravityInY);
+            X2.IfcSurfaceStyle style = Assert.IsType<X2.IfcSurfaceStyle>(ifc2x2[21]);
+            Assert.Equal("Red", style.Name.Value);
+            Assert.Equal(X2.IfcSurfaceSide.BOTH, style.Side);
+            Assert.IsType<X2.IfcSurfaceStyleShading>(Assert.Single(style.Styles));
         }
 
         [Fact]

@@ -112,6 +112,26 @@ namespace Tests
             Assert.Same(roots.OfType<IfcCovering>().Single(), Assert.Single(defines.RelatedObjects));
         }
 
+        /// <summary>
+        /// A blob texture keeps its binary raster code as hexadecimal text, and a triangle texture
+        /// map hands three of its four fields to the indexed texture map. No root reaches them, so
+        /// they are looked up by number.
+        /// </summary>
+        [Fact]
+        public void TexturesKeepTheirRasterCodeAndIndices()
+        {
+            IFC2X4Document document = IfcFiles.ReadDocument(new IFC2X4Document(), "small_ifc4.ifc");
+            IfcBlobTexture texture = Assert.IsType<IfcBlobTexture>(document[24]);
+            Assert.Equal("PNG", texture.RasterFormat.Value);
+            Assert.Equal("089504E470D0A1A0A", texture.RasterCode);
+
+            IfcIndexedTriangleTextureMap map = Assert.IsType<IfcIndexedTriangleTextureMap>(document[28]);
+            Assert.Same(texture, Assert.Single(map.Maps));
+            Assert.Same(document[26], map.MappedTo);
+            Assert.Same(document[27], map.TexCoords);
+            Assert.Equal(new[,] { { 1, 2, 3 } }, map.TexCoordIndex);
+        }
+
         [Fact]
         public void WrongParameterCountOfAnAddedTypeIsReportedAndLeavesItEmpty()
         {

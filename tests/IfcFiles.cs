@@ -33,6 +33,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// Reads the file into the given schema document, so that entities no root reaches can be
+        /// looked up by number.
+        /// </summary>
+        internal static T ReadDocument<T>(T document, string name) where T : StepFormatDocument
+        {
+            Assert.True(document.Read(DataFile(name), new List<StepEntity>()));
+            return document;
+        }
+
+        /// <summary>
         /// Runs the action and returns the messages the reader reported meanwhile. ProgressEvent
         /// is static and test classes run in parallel, so the list may hold other reads' messages
         /// too: callers look for their own.

@@ -1008,12 +1008,11 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
     {
         public IfcPlane BasisSurface { get; set; }
         /// <summary>
-        /// The boundary properties are typed as Ifc2DCompositeCurve, not the IfcCurve named in the
-        /// schema comment above. A record whose boundary is another curve type therefore depends on
-        /// how ParseEntity handles a mismatched type.
+        /// The boundaries are typed as the IfcCurve named in the schema comment above, so a
+        /// polyline or any other bounded curve is held as well as a composite curve.
         /// </summary>
-        public Ifc2DCompositeCurve OuterBoundary { get; set; }
-        public Ifc2DCompositeCurve[] InnerBoundaries { get; set; }
+        public IfcCurve OuterBoundary { get; set; }
+        public IfcCurve[] InnerBoundaries { get; set; }
 
         #region FromStepString
         internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
@@ -1023,10 +1022,10 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X
             {
                 base.InitFromDocumentText(document);
                 this.BasisSurface = document.ParseEntity<IfcPlane>(args[0]);
-                this.OuterBoundary = document.ParseEntity<Ifc2DCompositeCurve>(args[1]);
+                this.OuterBoundary = document.ParseEntity<IfcCurve>(args[1]);
                 // InnerBoundaries is OPTIONAL in the schema, yet it is read with the same list
                 // parser as a mandatory list.
-                this.InnerBoundaries = document.ParseEntityList<Ifc2DCompositeCurve>(args[2]);
+                this.InnerBoundaries = document.ParseEntityList<IfcCurve>(args[2]);
             }
         }
         #endregion

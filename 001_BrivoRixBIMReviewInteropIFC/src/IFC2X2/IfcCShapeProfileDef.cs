@@ -15,10 +15,10 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
 				Width = document.ParseValue<IfcPositiveLengthMeasure>(args[4]);
 				WallThickness = document.ParseValue<IfcPositiveLengthMeasure>(args[5]);
 				Girth = document.ParseValue<IfcPositiveLengthMeasure>(args[6]);
-				// Only the fillet radius is optional; every other dimension is parsed as a
-				// required value.
+				// The fillet radius and the centre of gravity are optional; every other dimension
+				// is parsed as a required value.
 				InternalFilletRadius = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[7]);
-				CentreOfGravityInX = document.ParseValue<IfcPositiveLengthMeasure>(args[8]);
+				CentreOfGravityInX = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[8]);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
 
 		public IfcPositiveLengthMeasure? InternalFilletRadius { get; set; }
 
-		public IfcPositiveLengthMeasure CentreOfGravityInX { get; set; }
+		public IfcPositiveLengthMeasure? CentreOfGravityInX { get; set; }
 
 		#endregion
 	}

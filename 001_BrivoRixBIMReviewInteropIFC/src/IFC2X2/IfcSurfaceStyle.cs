@@ -8,8 +8,8 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
     /// </summary>
     /// <remarks>
     /// ENTITY IfcSurfaceStyle
+    ///		Name: OPTIONAL IfcLabel; (from IfcPresentationStyle)
     ///		Side: IfcSurfaceSide;
-    ///		Name: IfcLabel;
     ///		Styles: SET [1:?] OF IfcSurfaceStyleElementSelect;
     ///	END_ENTITY;
     ///</remarks> 
@@ -37,18 +37,17 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2
         }
 
         /// <summary>
-        /// Expects three arguments in Side, Name, Styles order, and the StepEntity base is given
-        /// none of them.
+        /// Expects three arguments in Name, Side, Styles order (the optional Name comes first, from
+        /// the presentation style supertype), and the StepEntity base is given none of them.
         /// </summary>
         internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
         {
             if (CheckNumberParameters(document, "IfcSurfaceStyle", 3, args))
             {
                 base.InitFromDocumentText(document, System.Array.Empty<string>()  );
-                Side = document.ParseEnum<IfcSurfaceSide>(args[0]);
-                // Name is required at this level and is parsed as a plain value, unlike the
-                // optional labels on other entities.
-                Name = document.ParseValue<IfcLabel>(args[1]);
+                Side = document.ParseEnum<IfcSurfaceSide>(args[1]);
+                // Name is optional; an omitted name leaves the default label.
+                Name = document.ParseNullableValue<IfcLabel>(args[0]).GetValueOrDefault();
                 // Styles holds select-type members, such as lighting or refraction entities, and
                 // is declared SET [1:?] in the schema.
                 Styles = document.ParseSelectTypeList<IfcSurfaceStyleElementSelect>(args[2]);

@@ -9,7 +9,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2 {
         public System.Nullable<IfcPositiveLengthMeasure> WebEdgeRadius { get; set; }
         public System.Nullable<IfcPlaneAngleMeasure> WebSlope { get; set; }
         public System.Nullable<IfcPlaneAngleMeasure> FlangeSlope { get; set; }
-        public IfcPositiveLengthMeasure CentreOfGravityInY { get; set; }
+        public System.Nullable<IfcPositiveLengthMeasure> CentreOfGravityInY { get; set; }
 
         /// <summary>
         /// Thirteen parameters. The first three belong to the parameterized profile and pass to the
@@ -31,8 +31,8 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X2 {
                 WebEdgeRadius = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[9]);
                 WebSlope = document.ParseNullableValue<IfcPlaneAngleMeasure>(args[10]);
                 FlangeSlope = document.ParseNullableValue<IfcPlaneAngleMeasure>(args[11]);
-                // The centre of gravity is the last parameter and is required.
-                CentreOfGravityInY = document.ParseValue<IfcPositiveLengthMeasure>(args[12]);
+                // The centre of gravity is the last parameter and is optional too.
+                CentreOfGravityInY = document.ParseNullableValue<IfcPositiveLengthMeasure>(args[12]);
             }
         }
     }

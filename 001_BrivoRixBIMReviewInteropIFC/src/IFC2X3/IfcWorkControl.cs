@@ -31,7 +31,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
     #region Attributes
 
     #region Identifier : OPTIONAL IfcIdentifier
-    public IfcIdentifier Identifier {get;set;}
+    public IfcIdentifier? Identifier {get;set;}
     #endregion Identifier
 
     #region CreationDate : IfcDateTimeSelect
@@ -85,7 +85,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X3
         if(CheckNumberParameters(document, "IfcWorkControl", 15, args))
         {
           base.InitFromDocumentText(document, args[0], args[1], args[2], args[3], args[4] );
-          Identifier = document.ParseValue<IfcIdentifier>(args[5]);
+          Identifier = document.ParseNullableValue<IfcIdentifier>(args[5]);
           // The date fields are select types, so each argument can refer to any of the kinds the
           // select allows. They are parsed with the select-type reader, not as plain values.
           CreationDate = document.ParseSelectType<IfcDateTimeSelect>(args[6]);

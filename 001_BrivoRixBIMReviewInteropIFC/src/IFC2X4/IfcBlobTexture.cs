@@ -6,7 +6,7 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
     public class IfcBlobTexture : IfcSurfaceTexture
     {
         public IfcIdentifier RasterFormat { get; set; }
-        public byte RasterCode { get; set; }
+        public string RasterCode { get; set; }
 
         /// <summary>
         /// Seven positional values are expected: the first five belong to the surface-texture
@@ -17,9 +17,10 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
             if (CheckNumberParameters(document, "IfcBlobTexture", 7, args))
             {
                 base.InitFromDocumentText(document, args[0], args[1], args[2], args[3], args[4]);
-                // Raster values come after the parent's five, so their indices start at 5.
+                // Raster values come after the parent's five, so their indices start at 5. The
+                // binary raster code is kept as its raw hexadecimal text, not decoded.
                 RasterFormat = document.ParseValue<IfcIdentifier>(args[5]);
-                RasterCode = document.ParseValue<byte>(args[6]);
+                RasterCode = document.ParseString(args[6]);
             }
         }
 

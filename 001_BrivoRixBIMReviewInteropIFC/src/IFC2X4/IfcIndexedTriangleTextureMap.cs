@@ -13,10 +13,19 @@ namespace BrivoRix.BIMReview.Interop.IFC.IFC2X4
     /// </summary>
     public class IfcIndexedTriangleTextureMap : IfcIndexedTextureMap
     {
-        /// <summary>
-        /// This class declares no InitFromDocumentText of its own, so TexCoordIndex is never filled
-        /// by the inherited parser and stays null after loading.
-        /// </summary>
         public int[,] TexCoordIndex { get; set; }
+
+        /// <summary>
+        /// Four parameters: the first three go to the indexed texture map, the last is
+        /// TexCoordIndex.
+        /// </summary>
+        internal override void InitFromDocumentText(StepFormatDocument document, params string[] args)
+        {
+            if (CheckNumberParameters(document, "IfcIndexedTriangleTextureMap", 4, args))
+            {
+                base.InitFromDocumentText(document, args[0], args[1], args[2]);
+                TexCoordIndex = document.ParseArray2D<int>(args[3]);
+            }
+        }
     }
 }
