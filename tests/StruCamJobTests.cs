@@ -224,6 +224,8 @@ namespace Tests
             piece.UserAttributes.Add("%USER00");
             Assert.Equal("B1/C200/PHASE2/254/PHASE2 %USER00", piece.GetTextFromTextTemplate("%MARK/%CONTRACT/%PHASE/%LENGTH/%USER00 %USER01", mFolder, true));
             Assert.Equal((254 * (1.00 / 25.4)).ToString(), piece.GetTextFromTextTemplate("%LENGTH", mFolder, false));
+            // An index past the attributes leaves the tag.
+            Assert.Equal("B1 %USER05", piece.GetTextFromTextTemplate("%MARK %USER05", mFolder, true));
         }
 
         /// <summary>
@@ -343,6 +345,29 @@ namespace Tests
             Assert.Single(slotted.HoleList);
             Assert.False(slotted.HoleList.HasPopMarks());
 
+            // Contours: the same web outline stored in the opposite order is identical; a
+            // four-point contour cut square from face to face needs no contour, one that stops at
+            // mid-depth does; and an outline that runs into a cut-out and back is split in two.
+            Piece outlined = MakePiece("C1", "UB", 1000);
+            AddProfile(outlined, 0, 0, 100, 0, 100, 50, 0, 50);
+            Piece reverseOutlined = MakePiece("C2", "UB", 1000);
+            AddProfile(reverseOutlined, 100, 50, 100, 0, 0, 0, 0, 50);
+            Assert.True(outlined.IdenticalProfiles(reverseOutlined));
+            Piece square = MakePiece("C3", "UB", 1000);
+            AddProfile(square, 0, 0, 1000, 0, 1000, 203.2, 0, 203.2);
+            Assert.True(square.ContoursNeeded());
+            Piece halfDepth = MakePiece("C4", "UB", 1000);
+            AddProfile(halfDepth, 0, 0, 1000, 0, 1000, 101.6, 0, 101.6);
+            Assert.False(halfDepth.ContoursNeeded());
+            Piece bridged = MakePiece("C5", "UB", 1000);
+            AddProfile(bridged, 0, 0, 100, 0, 100, 50, 70, 50, 70, 30, 30, 30, 30, 70, 70, 70, 70, 50, 100, 50, 100, 100, 0, 100);
+            bridged.DetectInternalContours();
+            Assert.Equal(2, bridged.Profiles.Count);
+            Assert.Equal(new[] { 0.0, 100, 100, 100, 100, 0 }, bridged.Profiles[0].ProfilePoints.Select(p => p.Point.X));
+            Assert.Equal(new[] { 70.0, 70, 30, 30, 70, 70 }, bridged.Profiles[1].ProfilePoints.Select(p => p.Point.X));
+            Assert.Equal(Face.Web, bridged.Profiles[1].Face);
+            Assert.Equal(Profile.ProfileType.Internal, bridged.Profiles[1].ProfileTypeSetting);
+
             HoleGroup group = new HoleGroup(HoleGroup.GroupType.HorizontalArrayGroup);
             Assert.True(group.AddHole(slot));
             Assert.False(group.AddHole(slot));
@@ -351,6 +376,37 @@ namespace Tests
             Assert.True(fittings.AddFitting(fitting));
             Assert.False(fittings.AddFitting(fitting));
             Assert.Single(fittings.Fittings);
+        }
+
+        private static void AddProfile(Piece piece, params double[] coordinates)
+        {
+            Profile profile = new Profile(piece);
+            profile.Face = Face.Web;
+            for (int i = 0; i < coordinates.Length; i += 2)
+            {
+                profile.ProfilePoints.Add(new ProfilePoint(piece, Face.Web, new Pair(coordinates[i], coordinates[i + 1])));
+            }
+            piece.Profiles.Add(profile);
+        }
+
+        /// <summary>
+        /// A piece whose web contour runs 50 mm past its left end is written extended: holes move
+        /// with the contour in the comma layout (30) as in the fixed-width one (21).
+        /// </summary>
+        [Fact]
+        public void ExtendedPiece_HolesMoveWithTheContourInEveryLayout()
+        {
+            Piece piece = MakePiece("E1", "UB", 1000, 100);
+            AddProfile(piece, 0, 0, 1000, 0, 1000, 203.2, -50, 203.2);
+            piece.ExtendedPieceRequired = true;
+            foreach (int version in new[] { 21, 30 })
+            {
+                string file = Path.Combine(mFolder, "E1_" + version + ".cam");
+                Assert.True(new CamWriter(piece).Write(file, version));
+                Piece back = ReadCam(file);
+                Assert.Equal(1050, back.Length);
+                Assert.Equal(150, back.HoleList.Single().X);
+            }
         }
 
         private static void AddVertices(Piece piece, params double[] coordinates)
@@ -364,7 +420,8 @@ namespace Tests
         /// <summary>
         /// Errors end with a non-zero result and the error in the log: no par file given, a par
         /// file that is not there, a CAM list that is not there, and a CAM file that cannot be
-        /// read (the other listed file is still written). Missing data files only warn.
+        /// read (the other listed file is still written), and an output file that cannot be written.
+        /// Missing data files only warn.
         /// </summary>
         [Fact]
         public void ErrorPaths_NoParFileAndUnreadableCamFile()
@@ -396,6 +453,13 @@ namespace Tests
             Assert.Equal(0, noData.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = noDataOut, CamFileLocation = Path.Combine(camFolder, "B1.cam"), ParFileName = parFile }, mFolder));
             Assert.Equal(3, noData.ErrorLogs.Count(log => log.Level == ErrorLog.ErrorLevel.Warning));
             Assert.True(File.Exists(Path.Combine(noDataOut, "B1.cam")));
+
+            // An output file that cannot be written is an error too.
+            string blockedOut = Path.Combine(mFolder, "out_blocked");
+            Directory.CreateDirectory(Path.Combine(blockedOut, "B1.cam"));
+            Interface blocked = new Interface();
+            Assert.Equal(1, blocked.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = blockedOut, CamFileLocation = Path.Combine(camFolder, "B1.cam"), ParFileName = parFile }, installation));
+            Assert.Equal(string.Format(GeneralStrings.CamFileWriteProblem, Path.Combine(blockedOut, "B1.cam")), blocked.ErrorLogs.Single().Message);
 
             Interface badCam = new Interface();
             Assert.Equal(1, badCam.Process(new CommandOptions { ModelName = mFolder, OutputDirectory = outFolder, CamFileLocation = camFolder, ParFileName = parFile }, installation));

@@ -168,13 +168,13 @@ namespace TALLENEX.StruCam
         /// </summary>
         /// <param name="outputFile">The output file</param>
         /// <param name="versionNumber">The version number</param>
-        public void Write(string outputFile, int versionNumber)
+        /// <returns>False when the write failed; the file may then be partial or missing.</returns>
+        public bool Write(string outputFile, int versionNumber)
         {
             // Decimal places used for holes, contours, shape profile and scribe data in the comma
             // format; header sizes use their own fixed counts.
             int numberOfDecimalPlaces = 6;
-            // Any exception ends the write silently, leaving a partly written file and no error to
-            // the caller.
+            // Any exception ends the write, leaving a partly written file, and returns false.
             try
             {
                 // The writer uses the default encoding and overwrites any existing file of that
@@ -232,8 +232,9 @@ namespace TALLENEX.StruCam
             {
                 // The writer is not closed on this path, so a partial file may stay locked until
                 // it is collected.
-                return;
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -973,7 +974,7 @@ namespace TALLENEX.StruCam
             if (versionNumber < 30)
             {
                 // The fixed-width layout rounds X to whole units before adding the offset, while
-                // the comma layout writes the unrounded X without the offset.
+                // the comma layout writes the unrounded X with the offset.
                 double xAbs = Format.RoundToDP(currentHole.WorldX, numberOfDecimalPlacesInX) + xOffset;
                 line.Append(Format.DblToString(xAbs, 7 + addToX, ' ', addToX) + " " + faceString);
                 line.Append(" " + yAbsString + holeReference + " " + diameterString + " " + typeEncChar + "  " + toolTypeString + typeEnc + "     " + slotNoString);
@@ -988,7 +989,7 @@ namespace TALLENEX.StruCam
                     typeEncChar = string.Empty;
                 if (numberOfDecimalPlaces < 9)
                 {
-                    double xAbs = currentHole.X;
+                    double xAbs = currentHole.WorldX + xOffset;
                     line.Append(Format.DblToString(xAbs, 0, ' ', numberOfDecimalPlaces) + mSeperator + faceString);
                 }
                 line.Append(mSeperator + yAbsString + holeReference + mSeperator + diameterString + mSeperator + typeEncChar + mSeperator + toolTypeString + typeEnc + mSeperator + slotNoString);

@@ -60,6 +60,15 @@ namespace TALLENEX.StruCam {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Problem writing Cam File: {0}.
+        /// </summary>
+        public static string CamFileWriteProblem {
+            get {
+                return ResourceManager.GetString("CamFileWriteProblem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Cannot Load Resource: {0}.
         /// </summary>
         public static string CannotLoadResource {

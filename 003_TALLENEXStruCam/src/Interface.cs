@@ -182,7 +182,11 @@ namespace TALLENEX.StruCam
                 }
                 int version = parData.ProcessInt(VERSIONPARAMETER, piece.Version);
                 CamWriter camWriter = new CamWriter(piece);
-                camWriter.Write(Path.Combine(objectOptions.OutputDirectory, Path.GetFileName(camFile)), version);
+                string outputFile = Path.Combine(objectOptions.OutputDirectory, Path.GetFileName(camFile));
+                if (!camWriter.Write(outputFile, version))
+                {
+                    AddLog(mark, ErrorLog.ErrorLevel.Error, string.Format(GeneralStrings.CamFileWriteProblem, outputFile));
+                }
             }
             return Finish();
         }

@@ -1513,7 +1513,7 @@ namespace TALLENEX.StruCam
                                 }
                                 else
                                 {
-                                    if (otherContourStartIndex - 1 <= 0)
+                                    if (otherContourStartIndex - 1 < 0)
                                         otherContourStartIndex = otherProfilePointCount - 1;
                                     else
                                         otherContourStartIndex--;
@@ -1750,10 +1750,12 @@ namespace TALLENEX.StruCam
 
         /// <summary>
         /// Marks points that have another point of the same profile within 0.7 mm, then splits the
-        /// point list into alternating runs each time two marked points follow each other.
+        /// point list into alternating runs each time two marked points follow each other. The
+        /// first runs stay as the profile; the others become an internal profile on its face.
         /// </summary>
         public void DetectInternalContours()
         {
+            List<Profile> internalContours = new List<Profile>();
             foreach (Profile pieceContour in Profiles)
             {
                 List<bool> bCoidenticalList = new List<bool>();
@@ -1808,7 +1810,22 @@ namespace TALLENEX.StruCam
                         }
                         ++i;
                     }
+                    // The last point goes to the run that is open.
+                    (bWriteToExternalContour ? pcExternalContour : pcInternalContour).ProfilePoints.Add(pieceContour.ProfilePoints[i]);
+                    pieceContour.ProfilePoints = pcExternalContour.ProfilePoints;
+                    if (pcInternalContour.ProfilePoints.Count > 0)
+                    {
+                        pcInternalContour.Face = pieceContour.Face;
+                        pcInternalContour.ProfileTypeSetting = Profile.ProfileType.Internal;
+                        internalContours.Add(pcInternalContour);
+                    }
                 }
+            }
+            // Added after the loop because the profile list cannot change while foreach runs over
+            // it.
+            foreach (Profile temp in internalContours)
+            {
+                Profiles.Add(temp);
             }
         }
 
@@ -1886,7 +1903,7 @@ namespace TALLENEX.StruCam
             {
                 // %USERnn takes two characters after %USER as an index into UserAttributes.
                 // Example: %USER03 becomes UserAttributes[3]. Replace swaps every occurrence of
-                // that tag at once.
+                // that tag at once; an index past the attributes leaves the tag as it is.
                 marker = markTemplate.IndexOf("%USER", lastMarked);
                 if (marker >= 0)
                 {
@@ -1902,7 +1919,7 @@ namespace TALLENEX.StruCam
                         if (int.TryParse(id,
                                          NumberStyles.Any,
                                          CultureInfo.InvariantCulture,
-                                         out attrIndex))
+                                         out attrIndex) && attrIndex < UserAttributes.Count)
                         {
                             // successfuly parsed, replace with the user attribute of that index
                             string temp = "%USER" + id;
@@ -2385,11 +2402,11 @@ namespace TALLENEX.StruCam
 
                     foreach (ProfilePoint piePoint in ciProfile.ProfilePoints)
                     {
-                        if (Math.Abs(piePoint.Point.Y) > TOLD2)
+                        if (Math.Abs(piePoint.Point.Y) < TOLD2)
                         {
                             nPointsOnClosestFace++;
                         }
-                        else if (Math.Abs(piePoint.Point.Y - depth) > TOLD2)
+                        else if (Math.Abs(piePoint.Point.Y - depth) < TOLD2)
                         {
                             nPointsOnFarFace++;
                         }
